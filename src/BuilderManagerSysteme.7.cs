@@ -1,0 +1,6 @@
+using UnityEngine.Networking;
+using UnityEngine;
+
+public partial class BuilderManagerSysteme : NetworkBehaviour
+{
+}

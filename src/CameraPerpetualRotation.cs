@@ -1,0 +1,20 @@
+using UnityEngine;
+
+/// <summary>
+/// Spins the object about the vertical axis while ChildCamera is active.
+/// </summary>
+public class CameraPerpetualRotation : MonoBehaviour
+{
+    [SerializeField] private float DegParSec; // deg par sec
+    [SerializeField] private GameObject ChildCamera;
+
+    void FixedUpdate()
+    {
+        if (ChildCamera.activeSelf == true)
+        {
+            // Rotate runs in FixedUpdate, so the turn per step is DegParSec degrees for each
+            // physics step.
+            transform.Rotate(0, -DegParSec, 0f * Time.deltaTime);
+        }
+    }
+}
