@@ -50,5 +50,6 @@ public class BasePrincipalCode : MonoBehaviour
 
     public void NeedToDoAnAction()
     {
+        GameObject.Find("BuildingMarket").GetComponent<BatimentMarketOpenner>().OpenBase(gameObject);
     }
 }

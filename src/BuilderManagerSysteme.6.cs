@@ -1,6 +1,5 @@
 using UnityEngine;
 using UnityEngine.Networking;
-using Controller;
 using UnityEngine.UI;
 
 public partial class BuilderManagerSysteme : NetworkBehaviour

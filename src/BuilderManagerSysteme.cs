@@ -1,6 +1,5 @@
 using UnityEngine;
 using UnityEngine.Networking;
-using UnityEngine.Rendering;
 using UnityEngine.UI;
 
 public partial class BuilderManagerSysteme : NetworkBehaviour
@@ -178,8 +177,6 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     [HideInInspector] public GameObject ObjetASpawn;
 
     // Start is called before the first frame update
-    public string MonPlayer;
-
       public void Start()
     {
         // The name is read once at start, so this component must sit on the same object as

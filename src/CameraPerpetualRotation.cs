@@ -12,9 +12,8 @@ public class CameraPerpetualRotation : MonoBehaviour
     {
         if (ChildCamera.activeSelf == true)
         {
-            // Rotate runs in FixedUpdate, so the turn per step is DegParSec degrees for each
-            // physics step.
-            transform.Rotate(0, -DegParSec, 0f * Time.deltaTime);
+            // Rotate runs in FixedUpdate, so each physics step turns by its share of DegParSec.
+            transform.Rotate(0, -DegParSec * Time.deltaTime, 0f);
         }
     }
 }

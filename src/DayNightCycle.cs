@@ -1,7 +1,7 @@
 using UnityEngine;
 
 /// <summary>
-/// Tilts the object about its X axis every physics step, giving the day and night cycle.
+/// Tilts the object about its X axis by DegParSec degrees a second, giving the day and night cycle.
 /// </summary>
 public class DayNightCycle : MonoBehaviour
 {
@@ -9,8 +9,8 @@ public class DayNightCycle : MonoBehaviour
 
     void FixedUpdate()
     {
-        // The step size is DegParSec per FixedUpdate, so the length of a full day depends on the
-        // fixed timestep.
-        transform.Rotate(DegParSec, 0f, 0f * Time.deltaTime);
+        // Each physics step turns by its share of DegParSec, so a full day lasts 360 / DegParSec
+        // seconds whatever the fixed timestep.
+        transform.Rotate(DegParSec * Time.deltaTime, 0f, 0f);
     }
 }

@@ -68,17 +68,16 @@ public class Statistiques : MonoBehaviour
         MarkerBase.SetActive(false);
         MarkerProduction.SetActive(false);
 
-        // These texts are written before the counters are zeroed, so they show the Inspector
-        // values until the next change updates them.
-        SoldierNumberText.text = NumberSoldier + "/" + LimitSoldier;
-        TankNumberText.text = NumberTank + "/" + LimitTank;
-
         LimitSoldier = 0;
         NumberSoldier = 0;
         LimitTank = 0;
         NumberTank = 0;
         LimitEngineer = 0;
         NumberEngineer = 0;
+
+        // Written after the counters are zeroed, so they show the real counts from the start.
+        SoldierNumberText.text = NumberSoldier + "/" + LimitSoldier;
+        TankNumberText.text = NumberTank + "/" + LimitTank;
     }
     #endregion  //OnStart
 

@@ -34,9 +34,9 @@ public class TabMenueScript : MonoBehaviour
 
         if(ValeurSauvegardeSOWVolumeO == 0)
             ValeurSauvegardeSOWVolumeO = 1.0f;
-        // A missing or zero FOV falls back to 1, not the 65 used by the reset button.
+        // A missing or zero FOV falls back to 65, as the reset button does.
         if (ValeurSauvegardeSOWFOVO == 0)
-            ValeurSauvegardeSOWFOVO = 1.0f;
+            ValeurSauvegardeSOWFOVO = 65.0f;
         if (ValeurSauvegardeSOWSensiO == 0)
             ValeurSauvegardeSOWSensiO = 1.0f;
 

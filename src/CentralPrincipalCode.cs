@@ -1,0 +1,39 @@
+using UnityEngine;
+
+/// <summary>
+/// Counts itself in the local player's power plant total while it stands.
+/// </summary>
+public class CentralPrincipalCode : MonoBehaviour
+{
+    #region InitialisationVariable
+    [SerializeField] string NameOfPlayer;
+    #endregion
+
+    #region ConstructionEtDestruction
+    void Start()
+    {
+        LeBatimentEstConstruit();
+    }
+
+    void LeBatimentEstConstruit()
+    {
+        //Ajoute sa contribution au nombre total de batiment de cet type du joueur
+        if(GameObject.Find("GameManager").GetComponent<Statistiques>().MyPlayerName != NameOfPlayer)
+        {
+            return;
+        }
+        GameObject.Find("GameManager").GetComponent<Statistiques>().CentralPlus1();
+    }
+    void LeBatimentEstDetruit()
+    {
+        //Enleve sa contribution au nombre total de batiment de cet type du joueur
+        if(GameObject.Find("GameManager").GetComponent<Statistiques>().MyPlayerName != NameOfPlayer)
+        {
+            return;
+        }
+        GameObject.Find("GameManager").GetComponent<Statistiques>().CentralMoins1();
+        //On le détruit.
+        Destroy(gameObject);
+    }
+    #endregion
+}
