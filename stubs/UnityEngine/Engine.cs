@@ -28,6 +28,7 @@ namespace UnityEngine
             objects.Clear();
             destroys.Clear();
             Input.Clear();
+            Application.ClearListeners();
             Time.time = 0f;
             Cursor.lockState = CursorLockMode.None;
             Cursor.visible = true;

@@ -45,6 +45,7 @@ namespace UnityEngine
         }
 
         public T AddComponent<T>() where T : Component, new() => Attach(new T());
+        public Component AddComponent(Type componentType) => Attach((Component)Activator.CreateInstance(componentType));
 
         public T GetComponent<T>()
         {

@@ -71,6 +71,12 @@ namespace UnityEngine
 
         public static void Quit() => quitting?.Invoke();
 
+        internal static void ClearListeners()
+        {
+            logMessageReceived = null;
+            quitting = null;
+        }
+
         internal static void Raise(string line, LogType type)
         {
             if (logMessageReceived == null) Console.WriteLine(line);
