@@ -1,0 +1,81 @@
+// J19 building counts, the shop's research and hospital rules, and the barracks and factory menus.
+using System;
+using UnityEngine;
+using Xunit;
+
+public class BuildingTests : Play
+{
+    [Fact]
+    public void EachBuildingCountsForItsOwnerOnlyWhileItStands()
+    {
+        PlaceBase();
+        var counts = new (string prefab, Func<string> count, string built)[]
+        {
+            ("CentralPrefab", () => Stats.Producteur + " " + Text("RevenuText"), "1 60 /min"),
+            ("SiloPrefab", () => Stats.Producteur + " " + Text("RevenuText"), "1 30 /min"),
+            ("CasernePrefab", () => Stats.LimitSoldier + "", "5"),
+            ("AppartementPrefab", () => Stats.LimitSoldier + "", "3"),
+            ("FabriquePrefab", () => Stats.LimitTank + "", "3"),
+            ("EntrepotPrefab", () => Stats.LimitTank + "", "2"),
+            ("HopitalPrefab", () => Stats.HopitalPocede + "", "True"),
+        };
+        foreach (var (prefab, count, built) in counts)
+        {
+            string before = count();
+            Spawn(prefab + 2, 60, 60);
+            GameObject own = Spawn(prefab + 1, 30, 30);
+            Do("wait 0.02");
+            Assert.Equal(built, count());
+            own.GetComponent<InfoBatiment>().VendreBatiment();
+            Do("wait 0.02");
+            Assert.Equal(before, count());
+        }
+        Find("Base1(Clone)").GetComponent<InfoBatiment>().TakeDamage(5000);
+        Do("wait 0.02");
+        Assert.Equal(0, Stats.NumberOfBase);
+        Assert.Equal(0, Stats.LimitEngineer);
+    }
+
+    [Fact]
+    public void FivePowerPlantsUnlockTheLauncher()
+    {
+        PlaceBase();
+        Stats.PlayerMoney = 5000;
+        for (int i = 0; i < 4; i++) Spawn("CentralPrefab1", 30 + 5 * i, 30);
+        Buy(7, 10, 10);
+        Assert.True(Find("GhostLanceur(Clone)") == null);
+        Spawn("CentralPrefab1", 50, 30);
+        Do("wait 0.02");
+        Do("click at 10 10");
+        Assert.True(Find("GhostLanceur(Clone)") != null);
+    }
+
+    [Fact]
+    public void ASecondHospitalCantBeBoughtWhileOneStands()
+    {
+        PlaceBase();
+        GameObject hospital = Spawn("HopitalPrefab1", 30, 30);
+        Buy(3, 10, 10);
+        Assert.True(Find("GhostHopital(Clone)") == null);
+        Assert.Equal(1000, Stats.PlayerMoney);
+        hospital.GetComponent<InfoBatiment>().VendreBatiment();
+        Do("click at 10 10");
+        Assert.True(Find("GhostHopital(Clone)") != null);
+    }
+
+    [Fact]
+    public void AClickOnAnOwnBarracksOrFactoryOpensItsMenu()
+    {
+        PlaceBase();
+        GameObject caserne = Spawn("CasernePrefab1", 30, 30);
+        Spawn("FabriquePrefab1", 40, 40);
+        Spawn("CasernePrefab2", 50, 50);
+        Do("click at 50 50");
+        Assert.True(Find("CaserneMarket") == null);
+        Do("click at 30 30");
+        Assert.Same(caserne, Find("CaserneMarket").GetComponent<CaserneMArketCode>().BatimentCible);
+        Do("rclick");
+        Do("click at 40 40");
+        Assert.True(Find("FabriqueMarket") != null);
+    }
+}
