@@ -72,7 +72,7 @@ public class Game
                 case "rclick": Input.PressMouseButton(1); break;
                 case "at": Input.mousePosition = new Vector3(Number(args[0]), Number(args[1]), 0); break;
                 case "scroll": Input.SetAxis("Mouse ScrollWheel", Number(args[0])); break;
-                case "axis": Input.SetAxis(args[0], Number(args[1])); break;
+                case "axis": Input.SetAxis(string.Join(" ", args.SkipLast(1)), Number(args[^1])); break;
                 case "hover": Hover(args.Count > 0 ? Shown(args[0]) : null); break;
                 case "slider": Shown(args[0]).GetComponent<Slider>().value = Number(args[1]); break;
                 case "button": Button(Shown(args[0]), args[1]); break;

@@ -79,7 +79,7 @@ public abstract class Play : IDisposable
     protected void Buy(int entry, float x, float z)
     {
         Do("key B");
-        for (int i = 0; i < entry; i++) Do("scroll -1");
+        while (Private<int>(Any("Market").GetComponent<MarketCode>(), "NumberSelect") != entry) Do("scroll -1");
         Do($"click at {x} {z}");
     }
 }
