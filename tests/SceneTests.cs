@@ -13,18 +13,20 @@ public class SceneTests : Play
             Assert.True(Find(name) != null, name);
     }
 
+    static Renderer Body(GameObject player) => player.transform.Children.First().GetComponent<Renderer>();
+
     [Fact]
     public void PlayersTakeTheFirstFreeNameAndColourAndASixthIsDestroyed()
     {
         GameObject host = Player(1);
-        Assert.Equal("Yellow", host.GetComponentInChildren().material.name);
+        Assert.Equal("Yellow", Body(host).material.name);
         Assert.True(host.GetComponent<BuilderManagerSysteme>().enabled);
         Assert.Equal("PLAYER1", Stats.MyPlayerName);
         Assert.False(Any("SceneCamera").activeSelf);
 
         Do("join");
         GameObject remote = Player(2);
-        Assert.Equal("Blue", remote.GetComponentInChildren().material.name);
+        Assert.Equal("Blue", Body(remote).material.name);
         Assert.False(remote.GetComponent<PlayerDeplacement>().enabled);
         Assert.False(remote.GetComponent<BuilderManagerSysteme>().enabled);
         Assert.Equal("PLAYER1", Stats.MyPlayerName);
@@ -37,9 +39,4 @@ public class SceneTests : Play
         host.GetComponent<PlayerSetup>().enabled = false;
         Assert.True(Any("SceneCamera").activeSelf);
     }
-}
-
-static class Body
-{
-    public static Renderer GetComponentInChildren(this GameObject player) => player.transform.Children.First().GetComponent<Renderer>();
 }

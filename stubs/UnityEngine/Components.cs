@@ -114,7 +114,7 @@ namespace UnityEngine
 
     public class Rigidbody : Component
     {
-        public Vector3 position { get => transform.position; set => transform.position = value; }
+        public Vector3 position => transform.position;
         public void MovePosition(Vector3 position) => transform.position = position;
     }
 }

@@ -13,7 +13,6 @@ namespace UnityEngine
         [NonSerialized] internal readonly List<Transform> children = new List<Transform>();
 
         public Vector3 localScale { get; set; } = Vector3.one;
-        public Vector3 localPosition { get => localPos; set => localPos = value; }
         public Vector3 localEulerAngles { set => localRot = Quaternion.Euler(value); }
         public IEnumerable<Transform> Children => children;
 

@@ -25,31 +25,30 @@ namespace UnityEngine.EventSystems
 
 namespace UnityEngine.SceneManagement
 {
-    public enum LoadSceneMode { Single, Additive }
+    public enum LoadSceneMode { Single }
 
     public static class SceneManager
     {
         static readonly Dictionary<string, Action> builders = new Dictionary<string, Action>();
-        internal static (string name, LoadSceneMode mode)? pending;
+        internal static string pending;
 
         /// <summary>The host's part: what a scene holds, built when the scene loads.</summary>
         public static void RegisterScene(string sceneName, Action build) => builders[sceneName] = build;
 
-        /// <summary>Loads at the end of the frame, or at once between frames.</summary>
+        /// <summary>Replaces the scene's objects at the end of the frame, or at once between frames.</summary>
         public static void LoadScene(string sceneName, LoadSceneMode mode)
         {
             if (!builders.ContainsKey(sceneName)) throw new ArgumentException("Scene '" + sceneName + "' is not registered.");
-            pending = (sceneName, mode);
+            pending = sceneName;
             if (!Engine.inFrame) LoadPending();
         }
 
         internal static void LoadPending()
         {
-            if (pending is not var (name, mode)) return;
+            if (pending is not string name) return;
             pending = null;
-            if (mode == LoadSceneMode.Single)
-                foreach (GameObject go in new List<GameObject>(Engine.SceneObjects))
-                    if (go.transform.parent == null) Engine.Remove(go);
+            foreach (GameObject go in new List<GameObject>(Engine.SceneObjects))
+                if (go.transform.parent == null) Engine.Remove(go);
             builders[name]();
         }
     }
