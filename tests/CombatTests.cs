@@ -1,4 +1,5 @@
 // J26 selling, J28 wall, J29 car, J31 and J32 shooting, J33 death, J34 nuclear strike.
+using System.Linq;
 using UnityEngine;
 using Xunit;
 
@@ -29,11 +30,12 @@ public class CombatTests : Play
     {
         PlaceBase();
         Spawn("MurPrefab1", 30, 30);
-        Spawn("MurPrefab2", 40, 40);
+        GameObject enemyShield = Spawn("MurPrefab2", 40, 40).transform.Children.Last().gameObject;
         Do("key E at 30 30");
         Assert.True(Any("Bouclier").activeSelf);
         Do("key E at 40 40");
-        Assert.False(Engine.SceneObjects[^1].activeSelf);
+        Assert.Equal("Bouclier", enemyShield.name);
+        Assert.False(enemyShield.activeSelf);
         Do("key E at 30 30");
         Assert.False(Any("Bouclier").activeSelf);
     }
