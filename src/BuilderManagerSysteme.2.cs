@@ -22,64 +22,64 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
 
                 if (ActualPrefabInWait == GhostBasePrefab) /// base, producteur, défense, unité
                 {
-                    CmdBase1(PointerPosition, RotationVoulu);           //instancie dans le reseau
+                    CallCmdBase1(PointerPosition, RotationVoulu);           //instancie dans le reseau
                     BaseAreSpawn = true;
                 }
                 if (ActualPrefabInWait == GhostCentralPrefab)
                 {
-                    CmdCentra1(PointerPosition, RotationVoulu);
+                    CallCmdCentra1(PointerPosition, RotationVoulu);
 
                 }
                 if (ActualPrefabInWait == GhostSiloPrefab)
                 {
-                    CmdSilo1(PointerPosition, RotationVoulu);
+                    CallCmdSilo1(PointerPosition, RotationVoulu);
 
                 }
                 if (ActualPrefabInWait == GhostHopitalPrefab)
                 {
-                    CmdHopital1(PointerPosition, RotationVoulu);
+                    CallCmdHopital1(PointerPosition, RotationVoulu);
 
                 }
 
                 if (ActualPrefabInWait == GhostMurPrefab)
                 {
-                    CmdMur1(PointerPosition, RotationVoulu);
+                    CallCmdMur1(PointerPosition, RotationVoulu);
 
                 }
 
                 if (ActualPrefabInWait == GhostTourellePrefab)
                 {
-                    CmdTourelle1(PointerPosition, RotationVoulu);
+                    CallCmdTourelle1(PointerPosition, RotationVoulu);
 
                 }
 
                 if (ActualPrefabInWait == GhostBunkerPrefab)
                 {
-                    CmdBunker1(PointerPosition, RotationVoulu);
+                    CallCmdBunker1(PointerPosition, RotationVoulu);
                 }
                 if (ActualPrefabInWait == GhostLanceurPrefab)
                 {
-                    CmdLanceur1(PointerPosition, RotationVoulu);
+                    CallCmdLanceur1(PointerPosition, RotationVoulu);
 
                 }
                 if (ActualPrefabInWait == GhostCasernePrefab)
                 {
-                    CmdCaserne1(PointerPosition, RotationVoulu);
+                    CallCmdCaserne1(PointerPosition, RotationVoulu);
 
                 }
                 if (ActualPrefabInWait == GhostFabriquePrefab)
                 {
-                    CmdFabrique1(PointerPosition, RotationVoulu);
+                    CallCmdFabrique1(PointerPosition, RotationVoulu);
 
                 }
                 if (ActualPrefabInWait == GhostAppartementPrefab)
                 {
-                    CmdAppartement1(PointerPosition, RotationVoulu);
+                    CallCmdAppartement1(PointerPosition, RotationVoulu);
 
                 }
                 if (ActualPrefabInWait == GhostEntrepotPrefab)
                 {
-                    CmdEntrepot1(PointerPosition, RotationVoulu);
+                    CallCmdEntrepot1(PointerPosition, RotationVoulu);
 
                 }
             }
@@ -89,64 +89,64 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
 
                 if (ActualPrefabInWait == GhostBasePrefab) /// base, producteur, défense, unité
                 {
-                    CmdBase2(PointerPosition, RotationVoulu);           //instancie dans le reseau
+                    CallCmdBase2(PointerPosition, RotationVoulu);           //instancie dans le reseau
                     BaseAreSpawn = true;
                 }
                 if (ActualPrefabInWait == GhostCentralPrefab)
                 {
-                CmdCentra2(PointerPosition, RotationVoulu);
+                CallCmdCentra2(PointerPosition, RotationVoulu);
 
                 }
                 if (ActualPrefabInWait == GhostSiloPrefab)
                 {
-                    CmdSilo2(PointerPosition, RotationVoulu);
+                    CallCmdSilo2(PointerPosition, RotationVoulu);
 
                 }
                 if (ActualPrefabInWait == GhostHopitalPrefab)
                 {
-                    CmdHopital2(PointerPosition, RotationVoulu);
+                    CallCmdHopital2(PointerPosition, RotationVoulu);
 
                 }
 
                 if (ActualPrefabInWait == GhostMurPrefab)
                 {
-                    CmdMur2(PointerPosition, RotationVoulu);
+                    CallCmdMur2(PointerPosition, RotationVoulu);
 
                 }
 
                 if (ActualPrefabInWait == GhostTourellePrefab)
                 {
-                    CmdTourelle2(PointerPosition, RotationVoulu);
+                    CallCmdTourelle2(PointerPosition, RotationVoulu);
 
                 }
 
                 if (ActualPrefabInWait == GhostBunkerPrefab)
                 {
-                    CmdBunker2(PointerPosition, RotationVoulu);
+                    CallCmdBunker2(PointerPosition, RotationVoulu);
                 }
                 if (ActualPrefabInWait == GhostLanceurPrefab)
                 {
-                    CmdLanceur2(PointerPosition, RotationVoulu);
+                    CallCmdLanceur2(PointerPosition, RotationVoulu);
 
                 }
                 if (ActualPrefabInWait == GhostCasernePrefab)
                 {
-                    CmdCaserne2(PointerPosition, RotationVoulu);
+                    CallCmdCaserne2(PointerPosition, RotationVoulu);
 
                 }
                 if (ActualPrefabInWait == GhostFabriquePrefab)
                 {
-                    CmdFabrique2(PointerPosition, RotationVoulu);
+                    CallCmdFabrique2(PointerPosition, RotationVoulu);
 
                 }
                 if (ActualPrefabInWait == GhostAppartementPrefab)
                 {
-                    CmdAppartement2(PointerPosition, RotationVoulu);
+                    CallCmdAppartement2(PointerPosition, RotationVoulu);
 
                 }
                 if (ActualPrefabInWait == GhostEntrepotPrefab)
                 {
-                    CmdEntrepot2(PointerPosition, RotationVoulu);
+                    CallCmdEntrepot2(PointerPosition, RotationVoulu);
 
                 }
             }
@@ -156,64 +156,64 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
 
                 if (ActualPrefabInWait == GhostBasePrefab) /// base, producteur, défense, unité
                 {
-                    CmdBase3(PointerPosition, RotationVoulu);           //instancie dans le reseau
+                    CallCmdBase3(PointerPosition, RotationVoulu);           //instancie dans le reseau
                     BaseAreSpawn = true;
                 }
                 if (ActualPrefabInWait == GhostCentralPrefab)
                 {
-                CmdCentra3(PointerPosition, RotationVoulu);
+                CallCmdCentra3(PointerPosition, RotationVoulu);
 
                 }
                 if (ActualPrefabInWait == GhostSiloPrefab)
                 {
-                    CmdSilo3(PointerPosition, RotationVoulu);
+                    CallCmdSilo3(PointerPosition, RotationVoulu);
 
                 }
                 if (ActualPrefabInWait == GhostHopitalPrefab)
                 {
-                    CmdHopital3(PointerPosition, RotationVoulu);
+                    CallCmdHopital3(PointerPosition, RotationVoulu);
 
                 }
 
                 if (ActualPrefabInWait == GhostMurPrefab)
                 {
-                    CmdMur3(PointerPosition, RotationVoulu);
+                    CallCmdMur3(PointerPosition, RotationVoulu);
 
                 }
 
                 if (ActualPrefabInWait == GhostTourellePrefab)
                 {
-                    CmdTourelle3(PointerPosition, RotationVoulu);
+                    CallCmdTourelle3(PointerPosition, RotationVoulu);
 
                 }
 
                 if (ActualPrefabInWait == GhostBunkerPrefab)
                 {
-                    CmdBunker3(PointerPosition, RotationVoulu);
+                    CallCmdBunker3(PointerPosition, RotationVoulu);
                 }
                 if (ActualPrefabInWait == GhostLanceurPrefab)
                 {
-                    CmdLanceur3(PointerPosition, RotationVoulu);
+                    CallCmdLanceur3(PointerPosition, RotationVoulu);
 
                 }
                 if (ActualPrefabInWait == GhostCasernePrefab)
                 {
-                    CmdCaserne3(PointerPosition, RotationVoulu);
+                    CallCmdCaserne3(PointerPosition, RotationVoulu);
 
                 }
                 if (ActualPrefabInWait == GhostFabriquePrefab)
                 {
-                    CmdFabrique3(PointerPosition, RotationVoulu);
+                    CallCmdFabrique3(PointerPosition, RotationVoulu);
 
                 }
                 if (ActualPrefabInWait == GhostAppartementPrefab)
                 {
-                    CmdAppartement3(PointerPosition, RotationVoulu);
+                    CallCmdAppartement3(PointerPosition, RotationVoulu);
 
                 }
                 if (ActualPrefabInWait == GhostEntrepotPrefab)
                 {
-                    CmdEntrepot3(PointerPosition, RotationVoulu);
+                    CallCmdEntrepot3(PointerPosition, RotationVoulu);
 
                 }
             }
@@ -223,64 +223,64 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
 
                 if (ActualPrefabInWait == GhostBasePrefab) /// base, producteur, défense, unité
                 {
-                    CmdBase4(PointerPosition, RotationVoulu);           //instancie dans le reseau
+                    CallCmdBase4(PointerPosition, RotationVoulu);           //instancie dans le reseau
                     BaseAreSpawn = true;
                 }
                 if (ActualPrefabInWait == GhostCentralPrefab)
                 {
-                CmdCentra4(PointerPosition, RotationVoulu);
+                CallCmdCentra4(PointerPosition, RotationVoulu);
 
                 }
                 if (ActualPrefabInWait == GhostSiloPrefab)
                 {
-                    CmdSilo4(PointerPosition, RotationVoulu);
+                    CallCmdSilo4(PointerPosition, RotationVoulu);
 
                 }
                 if (ActualPrefabInWait == GhostHopitalPrefab)
                 {
-                    CmdHopital4(PointerPosition, RotationVoulu);
+                    CallCmdHopital4(PointerPosition, RotationVoulu);
 
                 }
 
                 if (ActualPrefabInWait == GhostMurPrefab)
                 {
-                    CmdMur4(PointerPosition, RotationVoulu);
+                    CallCmdMur4(PointerPosition, RotationVoulu);
 
                 }
 
                 if (ActualPrefabInWait == GhostTourellePrefab)
                 {
-                    CmdTourelle4(PointerPosition, RotationVoulu);
+                    CallCmdTourelle4(PointerPosition, RotationVoulu);
 
                 }
 
                 if (ActualPrefabInWait == GhostBunkerPrefab)
                 {
-                    CmdBunker4(PointerPosition, RotationVoulu);
+                    CallCmdBunker4(PointerPosition, RotationVoulu);
                 }
                 if (ActualPrefabInWait == GhostLanceurPrefab)
                 {
-                    CmdLanceur4(PointerPosition, RotationVoulu);
+                    CallCmdLanceur4(PointerPosition, RotationVoulu);
 
                 }
                 if (ActualPrefabInWait == GhostCasernePrefab)
                 {
-                    CmdCaserne4(PointerPosition, RotationVoulu);
+                    CallCmdCaserne4(PointerPosition, RotationVoulu);
 
                 }
                 if (ActualPrefabInWait == GhostFabriquePrefab)
                 {
-                    CmdFabrique4(PointerPosition, RotationVoulu);
+                    CallCmdFabrique4(PointerPosition, RotationVoulu);
 
                 }
                 if (ActualPrefabInWait == GhostAppartementPrefab)
                 {
-                    CmdAppartement4(PointerPosition, RotationVoulu);
+                    CallCmdAppartement4(PointerPosition, RotationVoulu);
 
                 }
                 if (ActualPrefabInWait == GhostEntrepotPrefab)
                 {
-                    CmdEntrepot4(PointerPosition, RotationVoulu);
+                    CallCmdEntrepot4(PointerPosition, RotationVoulu);
 
                 }
             }
@@ -290,65 +290,65 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
 
                 if (ActualPrefabInWait == GhostBasePrefab) /// base, producteur, défense, unité
                 {
-                    CmdBase5(PointerPosition, RotationVoulu);           //instancie dans le reseau
+                    CallCmdBase5(PointerPosition, RotationVoulu);           //instancie dans le reseau
                     BaseAreSpawn = true;
                 }
                 if (ActualPrefabInWait == GhostCentralPrefab)
                 {
-                CmdCentra5(PointerPosition, RotationVoulu);
+                CallCmdCentra5(PointerPosition, RotationVoulu);
 
                 }
                 if (ActualPrefabInWait == GhostSiloPrefab)
                 {
-                    CmdSilo5(PointerPosition, RotationVoulu);
+                    CallCmdSilo5(PointerPosition, RotationVoulu);
 
                 }
                 if (ActualPrefabInWait == GhostHopitalPrefab)
                 {
-                    CmdHopital5(PointerPosition, RotationVoulu);
+                    CallCmdHopital5(PointerPosition, RotationVoulu);
 
                 }
 
                 if (ActualPrefabInWait == GhostMurPrefab)
                 {
-                    CmdMur5(PointerPosition, RotationVoulu);
+                    CallCmdMur5(PointerPosition, RotationVoulu);
 
                 }
 
                 if (ActualPrefabInWait == GhostTourellePrefab)
                 {
-                    CmdTourelle5(PointerPosition, RotationVoulu);
+                    CallCmdTourelle5(PointerPosition, RotationVoulu);
 
                 }
 
                 if (ActualPrefabInWait == GhostBunkerPrefab)
                 {
-                    CmdBunker5(PointerPosition, RotationVoulu);
+                    CallCmdBunker5(PointerPosition, RotationVoulu);
                 }
                 if (ActualPrefabInWait == GhostLanceurPrefab)
                 {
-                    CmdLanceur5(PointerPosition, RotationVoulu);
+                    CallCmdLanceur5(PointerPosition, RotationVoulu);
 
                 }
 
                 if (ActualPrefabInWait == GhostCasernePrefab)
                 {
-                    CmdCaserne5(PointerPosition, RotationVoulu);
+                    CallCmdCaserne5(PointerPosition, RotationVoulu);
 
                 }
                 if (ActualPrefabInWait == GhostFabriquePrefab)
                 {
-                    CmdFabrique5(PointerPosition, RotationVoulu);
+                    CallCmdFabrique5(PointerPosition, RotationVoulu);
 
                 }
                 if (ActualPrefabInWait == GhostAppartementPrefab)
                 {
-                    CmdAppartement5(PointerPosition, RotationVoulu);
+                    CallCmdAppartement5(PointerPosition, RotationVoulu);
 
                 }
                 if (ActualPrefabInWait == GhostEntrepotPrefab)
                 {
-                    CmdEntrepot5(PointerPosition, RotationVoulu);
+                    CallCmdEntrepot5(PointerPosition, RotationVoulu);
 
                 }
             }

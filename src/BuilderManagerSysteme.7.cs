@@ -1090,4 +1090,860 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
             this.SendCommandInternal(writer, 0, "CmdSpawnEffect");
         }
     }
+
+    /// <summary>
+    /// The building placements that .5 does not hold, written as CallCmdMur3 is: a host runs the
+    /// command in place, a remote client writes the header, the id, its netId, then the position
+    /// and the rotation, which the handlers in .4 read back in that order.
+    /// </summary>
+    public void CallCmdMur4(Vector3 pos, Vector3 rot)
+    {
+        if (!NetworkClient.active)
+        {
+            Debug.LogError((object)"Command function CmdMur4 called on server.");
+        }
+        else if (isServer)
+        {
+            this.CmdMur4(pos, rot);
+        }
+        else
+        {
+            NetworkWriter writer = new NetworkWriter();
+            writer.Write((short)0);
+            writer.Write((short)5);
+            writer.WritePackedUInt32((uint)BuilderManagerSysteme.kCmdCmdMur4);
+            writer.Write(GetComponent<NetworkIdentity>().netId);
+            writer.Write(pos);
+            writer.Write(rot);
+            this.SendCommandInternal(writer, 0, "CmdMur4");
+        }
+    }
+
+    public void CallCmdMur5(Vector3 pos, Vector3 rot)
+    {
+        if (!NetworkClient.active)
+        {
+            Debug.LogError((object)"Command function CmdMur5 called on server.");
+        }
+        else if (isServer)
+        {
+            this.CmdMur5(pos, rot);
+        }
+        else
+        {
+            NetworkWriter writer = new NetworkWriter();
+            writer.Write((short)0);
+            writer.Write((short)5);
+            writer.WritePackedUInt32((uint)BuilderManagerSysteme.kCmdCmdMur5);
+            writer.Write(GetComponent<NetworkIdentity>().netId);
+            writer.Write(pos);
+            writer.Write(rot);
+            this.SendCommandInternal(writer, 0, "CmdMur5");
+        }
+    }
+
+    public void CallCmdTourelle1(Vector3 pos, Vector3 rot)
+    {
+        if (!NetworkClient.active)
+        {
+            Debug.LogError((object)"Command function CmdTourelle1 called on server.");
+        }
+        else if (isServer)
+        {
+            this.CmdTourelle1(pos, rot);
+        }
+        else
+        {
+            NetworkWriter writer = new NetworkWriter();
+            writer.Write((short)0);
+            writer.Write((short)5);
+            writer.WritePackedUInt32((uint)BuilderManagerSysteme.kCmdCmdTourelle1);
+            writer.Write(GetComponent<NetworkIdentity>().netId);
+            writer.Write(pos);
+            writer.Write(rot);
+            this.SendCommandInternal(writer, 0, "CmdTourelle1");
+        }
+    }
+
+    public void CallCmdTourelle2(Vector3 pos, Vector3 rot)
+    {
+        if (!NetworkClient.active)
+        {
+            Debug.LogError((object)"Command function CmdTourelle2 called on server.");
+        }
+        else if (isServer)
+        {
+            this.CmdTourelle2(pos, rot);
+        }
+        else
+        {
+            NetworkWriter writer = new NetworkWriter();
+            writer.Write((short)0);
+            writer.Write((short)5);
+            writer.WritePackedUInt32((uint)BuilderManagerSysteme.kCmdCmdTourelle2);
+            writer.Write(GetComponent<NetworkIdentity>().netId);
+            writer.Write(pos);
+            writer.Write(rot);
+            this.SendCommandInternal(writer, 0, "CmdTourelle2");
+        }
+    }
+
+    public void CallCmdTourelle3(Vector3 pos, Vector3 rot)
+    {
+        if (!NetworkClient.active)
+        {
+            Debug.LogError((object)"Command function CmdTourelle3 called on server.");
+        }
+        else if (isServer)
+        {
+            this.CmdTourelle3(pos, rot);
+        }
+        else
+        {
+            NetworkWriter writer = new NetworkWriter();
+            writer.Write((short)0);
+            writer.Write((short)5);
+            writer.WritePackedUInt32((uint)BuilderManagerSysteme.kCmdCmdTourelle3);
+            writer.Write(GetComponent<NetworkIdentity>().netId);
+            writer.Write(pos);
+            writer.Write(rot);
+            this.SendCommandInternal(writer, 0, "CmdTourelle3");
+        }
+    }
+
+    public void CallCmdTourelle4(Vector3 pos, Vector3 rot)
+    {
+        if (!NetworkClient.active)
+        {
+            Debug.LogError((object)"Command function CmdTourelle4 called on server.");
+        }
+        else if (isServer)
+        {
+            this.CmdTourelle4(pos, rot);
+        }
+        else
+        {
+            NetworkWriter writer = new NetworkWriter();
+            writer.Write((short)0);
+            writer.Write((short)5);
+            writer.WritePackedUInt32((uint)BuilderManagerSysteme.kCmdCmdTourelle4);
+            writer.Write(GetComponent<NetworkIdentity>().netId);
+            writer.Write(pos);
+            writer.Write(rot);
+            this.SendCommandInternal(writer, 0, "CmdTourelle4");
+        }
+    }
+
+    public void CallCmdTourelle5(Vector3 pos, Vector3 rot)
+    {
+        if (!NetworkClient.active)
+        {
+            Debug.LogError((object)"Command function CmdTourelle5 called on server.");
+        }
+        else if (isServer)
+        {
+            this.CmdTourelle5(pos, rot);
+        }
+        else
+        {
+            NetworkWriter writer = new NetworkWriter();
+            writer.Write((short)0);
+            writer.Write((short)5);
+            writer.WritePackedUInt32((uint)BuilderManagerSysteme.kCmdCmdTourelle5);
+            writer.Write(GetComponent<NetworkIdentity>().netId);
+            writer.Write(pos);
+            writer.Write(rot);
+            this.SendCommandInternal(writer, 0, "CmdTourelle5");
+        }
+    }
+
+    public void CallCmdBunker1(Vector3 pos, Vector3 rot)
+    {
+        if (!NetworkClient.active)
+        {
+            Debug.LogError((object)"Command function CmdBunker1 called on server.");
+        }
+        else if (isServer)
+        {
+            this.CmdBunker1(pos, rot);
+        }
+        else
+        {
+            NetworkWriter writer = new NetworkWriter();
+            writer.Write((short)0);
+            writer.Write((short)5);
+            writer.WritePackedUInt32((uint)BuilderManagerSysteme.kCmdCmdBunker1);
+            writer.Write(GetComponent<NetworkIdentity>().netId);
+            writer.Write(pos);
+            writer.Write(rot);
+            this.SendCommandInternal(writer, 0, "CmdBunker1");
+        }
+    }
+
+    public void CallCmdBunker2(Vector3 pos, Vector3 rot)
+    {
+        if (!NetworkClient.active)
+        {
+            Debug.LogError((object)"Command function CmdBunker2 called on server.");
+        }
+        else if (isServer)
+        {
+            this.CmdBunker2(pos, rot);
+        }
+        else
+        {
+            NetworkWriter writer = new NetworkWriter();
+            writer.Write((short)0);
+            writer.Write((short)5);
+            writer.WritePackedUInt32((uint)BuilderManagerSysteme.kCmdCmdBunker2);
+            writer.Write(GetComponent<NetworkIdentity>().netId);
+            writer.Write(pos);
+            writer.Write(rot);
+            this.SendCommandInternal(writer, 0, "CmdBunker2");
+        }
+    }
+
+    public void CallCmdBunker3(Vector3 pos, Vector3 rot)
+    {
+        if (!NetworkClient.active)
+        {
+            Debug.LogError((object)"Command function CmdBunker3 called on server.");
+        }
+        else if (isServer)
+        {
+            this.CmdBunker3(pos, rot);
+        }
+        else
+        {
+            NetworkWriter writer = new NetworkWriter();
+            writer.Write((short)0);
+            writer.Write((short)5);
+            writer.WritePackedUInt32((uint)BuilderManagerSysteme.kCmdCmdBunker3);
+            writer.Write(GetComponent<NetworkIdentity>().netId);
+            writer.Write(pos);
+            writer.Write(rot);
+            this.SendCommandInternal(writer, 0, "CmdBunker3");
+        }
+    }
+
+    public void CallCmdBunker4(Vector3 pos, Vector3 rot)
+    {
+        if (!NetworkClient.active)
+        {
+            Debug.LogError((object)"Command function CmdBunker4 called on server.");
+        }
+        else if (isServer)
+        {
+            this.CmdBunker4(pos, rot);
+        }
+        else
+        {
+            NetworkWriter writer = new NetworkWriter();
+            writer.Write((short)0);
+            writer.Write((short)5);
+            writer.WritePackedUInt32((uint)BuilderManagerSysteme.kCmdCmdBunker4);
+            writer.Write(GetComponent<NetworkIdentity>().netId);
+            writer.Write(pos);
+            writer.Write(rot);
+            this.SendCommandInternal(writer, 0, "CmdBunker4");
+        }
+    }
+
+    public void CallCmdBunker5(Vector3 pos, Vector3 rot)
+    {
+        if (!NetworkClient.active)
+        {
+            Debug.LogError((object)"Command function CmdBunker5 called on server.");
+        }
+        else if (isServer)
+        {
+            this.CmdBunker5(pos, rot);
+        }
+        else
+        {
+            NetworkWriter writer = new NetworkWriter();
+            writer.Write((short)0);
+            writer.Write((short)5);
+            writer.WritePackedUInt32((uint)BuilderManagerSysteme.kCmdCmdBunker5);
+            writer.Write(GetComponent<NetworkIdentity>().netId);
+            writer.Write(pos);
+            writer.Write(rot);
+            this.SendCommandInternal(writer, 0, "CmdBunker5");
+        }
+    }
+
+    public void CallCmdLanceur1(Vector3 pos, Vector3 rot)
+    {
+        if (!NetworkClient.active)
+        {
+            Debug.LogError((object)"Command function CmdLanceur1 called on server.");
+        }
+        else if (isServer)
+        {
+            this.CmdLanceur1(pos, rot);
+        }
+        else
+        {
+            NetworkWriter writer = new NetworkWriter();
+            writer.Write((short)0);
+            writer.Write((short)5);
+            writer.WritePackedUInt32((uint)BuilderManagerSysteme.kCmdCmdLanceur1);
+            writer.Write(GetComponent<NetworkIdentity>().netId);
+            writer.Write(pos);
+            writer.Write(rot);
+            this.SendCommandInternal(writer, 0, "CmdLanceur1");
+        }
+    }
+
+    public void CallCmdLanceur2(Vector3 pos, Vector3 rot)
+    {
+        if (!NetworkClient.active)
+        {
+            Debug.LogError((object)"Command function CmdLanceur2 called on server.");
+        }
+        else if (isServer)
+        {
+            this.CmdLanceur2(pos, rot);
+        }
+        else
+        {
+            NetworkWriter writer = new NetworkWriter();
+            writer.Write((short)0);
+            writer.Write((short)5);
+            writer.WritePackedUInt32((uint)BuilderManagerSysteme.kCmdCmdLanceur2);
+            writer.Write(GetComponent<NetworkIdentity>().netId);
+            writer.Write(pos);
+            writer.Write(rot);
+            this.SendCommandInternal(writer, 0, "CmdLanceur2");
+        }
+    }
+
+    public void CallCmdLanceur3(Vector3 pos, Vector3 rot)
+    {
+        if (!NetworkClient.active)
+        {
+            Debug.LogError((object)"Command function CmdLanceur3 called on server.");
+        }
+        else if (isServer)
+        {
+            this.CmdLanceur3(pos, rot);
+        }
+        else
+        {
+            NetworkWriter writer = new NetworkWriter();
+            writer.Write((short)0);
+            writer.Write((short)5);
+            writer.WritePackedUInt32((uint)BuilderManagerSysteme.kCmdCmdLanceur3);
+            writer.Write(GetComponent<NetworkIdentity>().netId);
+            writer.Write(pos);
+            writer.Write(rot);
+            this.SendCommandInternal(writer, 0, "CmdLanceur3");
+        }
+    }
+
+    public void CallCmdLanceur4(Vector3 pos, Vector3 rot)
+    {
+        if (!NetworkClient.active)
+        {
+            Debug.LogError((object)"Command function CmdLanceur4 called on server.");
+        }
+        else if (isServer)
+        {
+            this.CmdLanceur4(pos, rot);
+        }
+        else
+        {
+            NetworkWriter writer = new NetworkWriter();
+            writer.Write((short)0);
+            writer.Write((short)5);
+            writer.WritePackedUInt32((uint)BuilderManagerSysteme.kCmdCmdLanceur4);
+            writer.Write(GetComponent<NetworkIdentity>().netId);
+            writer.Write(pos);
+            writer.Write(rot);
+            this.SendCommandInternal(writer, 0, "CmdLanceur4");
+        }
+    }
+
+    public void CallCmdLanceur5(Vector3 pos, Vector3 rot)
+    {
+        if (!NetworkClient.active)
+        {
+            Debug.LogError((object)"Command function CmdLanceur5 called on server.");
+        }
+        else if (isServer)
+        {
+            this.CmdLanceur5(pos, rot);
+        }
+        else
+        {
+            NetworkWriter writer = new NetworkWriter();
+            writer.Write((short)0);
+            writer.Write((short)5);
+            writer.WritePackedUInt32((uint)BuilderManagerSysteme.kCmdCmdLanceur5);
+            writer.Write(GetComponent<NetworkIdentity>().netId);
+            writer.Write(pos);
+            writer.Write(rot);
+            this.SendCommandInternal(writer, 0, "CmdLanceur5");
+        }
+    }
+
+    public void CallCmdCaserne1(Vector3 pos, Vector3 rot)
+    {
+        if (!NetworkClient.active)
+        {
+            Debug.LogError((object)"Command function CmdCaserne1 called on server.");
+        }
+        else if (isServer)
+        {
+            this.CmdCaserne1(pos, rot);
+        }
+        else
+        {
+            NetworkWriter writer = new NetworkWriter();
+            writer.Write((short)0);
+            writer.Write((short)5);
+            writer.WritePackedUInt32((uint)BuilderManagerSysteme.kCmdCmdCaserne1);
+            writer.Write(GetComponent<NetworkIdentity>().netId);
+            writer.Write(pos);
+            writer.Write(rot);
+            this.SendCommandInternal(writer, 0, "CmdCaserne1");
+        }
+    }
+
+    public void CallCmdCaserne2(Vector3 pos, Vector3 rot)
+    {
+        if (!NetworkClient.active)
+        {
+            Debug.LogError((object)"Command function CmdCaserne2 called on server.");
+        }
+        else if (isServer)
+        {
+            this.CmdCaserne2(pos, rot);
+        }
+        else
+        {
+            NetworkWriter writer = new NetworkWriter();
+            writer.Write((short)0);
+            writer.Write((short)5);
+            writer.WritePackedUInt32((uint)BuilderManagerSysteme.kCmdCmdCaserne2);
+            writer.Write(GetComponent<NetworkIdentity>().netId);
+            writer.Write(pos);
+            writer.Write(rot);
+            this.SendCommandInternal(writer, 0, "CmdCaserne2");
+        }
+    }
+
+    public void CallCmdCaserne3(Vector3 pos, Vector3 rot)
+    {
+        if (!NetworkClient.active)
+        {
+            Debug.LogError((object)"Command function CmdCaserne3 called on server.");
+        }
+        else if (isServer)
+        {
+            this.CmdCaserne3(pos, rot);
+        }
+        else
+        {
+            NetworkWriter writer = new NetworkWriter();
+            writer.Write((short)0);
+            writer.Write((short)5);
+            writer.WritePackedUInt32((uint)BuilderManagerSysteme.kCmdCmdCaserne3);
+            writer.Write(GetComponent<NetworkIdentity>().netId);
+            writer.Write(pos);
+            writer.Write(rot);
+            this.SendCommandInternal(writer, 0, "CmdCaserne3");
+        }
+    }
+
+    public void CallCmdCaserne4(Vector3 pos, Vector3 rot)
+    {
+        if (!NetworkClient.active)
+        {
+            Debug.LogError((object)"Command function CmdCaserne4 called on server.");
+        }
+        else if (isServer)
+        {
+            this.CmdCaserne4(pos, rot);
+        }
+        else
+        {
+            NetworkWriter writer = new NetworkWriter();
+            writer.Write((short)0);
+            writer.Write((short)5);
+            writer.WritePackedUInt32((uint)BuilderManagerSysteme.kCmdCmdCaserne4);
+            writer.Write(GetComponent<NetworkIdentity>().netId);
+            writer.Write(pos);
+            writer.Write(rot);
+            this.SendCommandInternal(writer, 0, "CmdCaserne4");
+        }
+    }
+
+    public void CallCmdCaserne5(Vector3 pos, Vector3 rot)
+    {
+        if (!NetworkClient.active)
+        {
+            Debug.LogError((object)"Command function CmdCaserne5 called on server.");
+        }
+        else if (isServer)
+        {
+            this.CmdCaserne5(pos, rot);
+        }
+        else
+        {
+            NetworkWriter writer = new NetworkWriter();
+            writer.Write((short)0);
+            writer.Write((short)5);
+            writer.WritePackedUInt32((uint)BuilderManagerSysteme.kCmdCmdCaserne5);
+            writer.Write(GetComponent<NetworkIdentity>().netId);
+            writer.Write(pos);
+            writer.Write(rot);
+            this.SendCommandInternal(writer, 0, "CmdCaserne5");
+        }
+    }
+
+    public void CallCmdFabrique1(Vector3 pos, Vector3 rot)
+    {
+        if (!NetworkClient.active)
+        {
+            Debug.LogError((object)"Command function CmdFabrique1 called on server.");
+        }
+        else if (isServer)
+        {
+            this.CmdFabrique1(pos, rot);
+        }
+        else
+        {
+            NetworkWriter writer = new NetworkWriter();
+            writer.Write((short)0);
+            writer.Write((short)5);
+            writer.WritePackedUInt32((uint)BuilderManagerSysteme.kCmdCmdFabrique1);
+            writer.Write(GetComponent<NetworkIdentity>().netId);
+            writer.Write(pos);
+            writer.Write(rot);
+            this.SendCommandInternal(writer, 0, "CmdFabrique1");
+        }
+    }
+
+    public void CallCmdFabrique2(Vector3 pos, Vector3 rot)
+    {
+        if (!NetworkClient.active)
+        {
+            Debug.LogError((object)"Command function CmdFabrique2 called on server.");
+        }
+        else if (isServer)
+        {
+            this.CmdFabrique2(pos, rot);
+        }
+        else
+        {
+            NetworkWriter writer = new NetworkWriter();
+            writer.Write((short)0);
+            writer.Write((short)5);
+            writer.WritePackedUInt32((uint)BuilderManagerSysteme.kCmdCmdFabrique2);
+            writer.Write(GetComponent<NetworkIdentity>().netId);
+            writer.Write(pos);
+            writer.Write(rot);
+            this.SendCommandInternal(writer, 0, "CmdFabrique2");
+        }
+    }
+
+    public void CallCmdFabrique3(Vector3 pos, Vector3 rot)
+    {
+        if (!NetworkClient.active)
+        {
+            Debug.LogError((object)"Command function CmdFabrique3 called on server.");
+        }
+        else if (isServer)
+        {
+            this.CmdFabrique3(pos, rot);
+        }
+        else
+        {
+            NetworkWriter writer = new NetworkWriter();
+            writer.Write((short)0);
+            writer.Write((short)5);
+            writer.WritePackedUInt32((uint)BuilderManagerSysteme.kCmdCmdFabrique3);
+            writer.Write(GetComponent<NetworkIdentity>().netId);
+            writer.Write(pos);
+            writer.Write(rot);
+            this.SendCommandInternal(writer, 0, "CmdFabrique3");
+        }
+    }
+
+    public void CallCmdFabrique4(Vector3 pos, Vector3 rot)
+    {
+        if (!NetworkClient.active)
+        {
+            Debug.LogError((object)"Command function CmdFabrique4 called on server.");
+        }
+        else if (isServer)
+        {
+            this.CmdFabrique4(pos, rot);
+        }
+        else
+        {
+            NetworkWriter writer = new NetworkWriter();
+            writer.Write((short)0);
+            writer.Write((short)5);
+            writer.WritePackedUInt32((uint)BuilderManagerSysteme.kCmdCmdFabrique4);
+            writer.Write(GetComponent<NetworkIdentity>().netId);
+            writer.Write(pos);
+            writer.Write(rot);
+            this.SendCommandInternal(writer, 0, "CmdFabrique4");
+        }
+    }
+
+    public void CallCmdFabrique5(Vector3 pos, Vector3 rot)
+    {
+        if (!NetworkClient.active)
+        {
+            Debug.LogError((object)"Command function CmdFabrique5 called on server.");
+        }
+        else if (isServer)
+        {
+            this.CmdFabrique5(pos, rot);
+        }
+        else
+        {
+            NetworkWriter writer = new NetworkWriter();
+            writer.Write((short)0);
+            writer.Write((short)5);
+            writer.WritePackedUInt32((uint)BuilderManagerSysteme.kCmdCmdFabrique5);
+            writer.Write(GetComponent<NetworkIdentity>().netId);
+            writer.Write(pos);
+            writer.Write(rot);
+            this.SendCommandInternal(writer, 0, "CmdFabrique5");
+        }
+    }
+
+    public void CallCmdAppartement1(Vector3 pos, Vector3 rot)
+    {
+        if (!NetworkClient.active)
+        {
+            Debug.LogError((object)"Command function CmdAppartement1 called on server.");
+        }
+        else if (isServer)
+        {
+            this.CmdAppartement1(pos, rot);
+        }
+        else
+        {
+            NetworkWriter writer = new NetworkWriter();
+            writer.Write((short)0);
+            writer.Write((short)5);
+            writer.WritePackedUInt32((uint)BuilderManagerSysteme.kCmdCmdAppartement1);
+            writer.Write(GetComponent<NetworkIdentity>().netId);
+            writer.Write(pos);
+            writer.Write(rot);
+            this.SendCommandInternal(writer, 0, "CmdAppartement1");
+        }
+    }
+
+    public void CallCmdAppartement2(Vector3 pos, Vector3 rot)
+    {
+        if (!NetworkClient.active)
+        {
+            Debug.LogError((object)"Command function CmdAppartement2 called on server.");
+        }
+        else if (isServer)
+        {
+            this.CmdAppartement2(pos, rot);
+        }
+        else
+        {
+            NetworkWriter writer = new NetworkWriter();
+            writer.Write((short)0);
+            writer.Write((short)5);
+            writer.WritePackedUInt32((uint)BuilderManagerSysteme.kCmdCmdAppartement2);
+            writer.Write(GetComponent<NetworkIdentity>().netId);
+            writer.Write(pos);
+            writer.Write(rot);
+            this.SendCommandInternal(writer, 0, "CmdAppartement2");
+        }
+    }
+
+    public void CallCmdAppartement3(Vector3 pos, Vector3 rot)
+    {
+        if (!NetworkClient.active)
+        {
+            Debug.LogError((object)"Command function CmdAppartement3 called on server.");
+        }
+        else if (isServer)
+        {
+            this.CmdAppartement3(pos, rot);
+        }
+        else
+        {
+            NetworkWriter writer = new NetworkWriter();
+            writer.Write((short)0);
+            writer.Write((short)5);
+            writer.WritePackedUInt32((uint)BuilderManagerSysteme.kCmdCmdAppartement3);
+            writer.Write(GetComponent<NetworkIdentity>().netId);
+            writer.Write(pos);
+            writer.Write(rot);
+            this.SendCommandInternal(writer, 0, "CmdAppartement3");
+        }
+    }
+
+    public void CallCmdAppartement4(Vector3 pos, Vector3 rot)
+    {
+        if (!NetworkClient.active)
+        {
+            Debug.LogError((object)"Command function CmdAppartement4 called on server.");
+        }
+        else if (isServer)
+        {
+            this.CmdAppartement4(pos, rot);
+        }
+        else
+        {
+            NetworkWriter writer = new NetworkWriter();
+            writer.Write((short)0);
+            writer.Write((short)5);
+            writer.WritePackedUInt32((uint)BuilderManagerSysteme.kCmdCmdAppartement4);
+            writer.Write(GetComponent<NetworkIdentity>().netId);
+            writer.Write(pos);
+            writer.Write(rot);
+            this.SendCommandInternal(writer, 0, "CmdAppartement4");
+        }
+    }
+
+    public void CallCmdAppartement5(Vector3 pos, Vector3 rot)
+    {
+        if (!NetworkClient.active)
+        {
+            Debug.LogError((object)"Command function CmdAppartement5 called on server.");
+        }
+        else if (isServer)
+        {
+            this.CmdAppartement5(pos, rot);
+        }
+        else
+        {
+            NetworkWriter writer = new NetworkWriter();
+            writer.Write((short)0);
+            writer.Write((short)5);
+            writer.WritePackedUInt32((uint)BuilderManagerSysteme.kCmdCmdAppartement5);
+            writer.Write(GetComponent<NetworkIdentity>().netId);
+            writer.Write(pos);
+            writer.Write(rot);
+            this.SendCommandInternal(writer, 0, "CmdAppartement5");
+        }
+    }
+
+    public void CallCmdEntrepot1(Vector3 pos, Vector3 rot)
+    {
+        if (!NetworkClient.active)
+        {
+            Debug.LogError((object)"Command function CmdEntrepot1 called on server.");
+        }
+        else if (isServer)
+        {
+            this.CmdEntrepot1(pos, rot);
+        }
+        else
+        {
+            NetworkWriter writer = new NetworkWriter();
+            writer.Write((short)0);
+            writer.Write((short)5);
+            writer.WritePackedUInt32((uint)BuilderManagerSysteme.kCmdCmdEntrepot1);
+            writer.Write(GetComponent<NetworkIdentity>().netId);
+            writer.Write(pos);
+            writer.Write(rot);
+            this.SendCommandInternal(writer, 0, "CmdEntrepot1");
+        }
+    }
+
+    public void CallCmdEntrepot2(Vector3 pos, Vector3 rot)
+    {
+        if (!NetworkClient.active)
+        {
+            Debug.LogError((object)"Command function CmdEntrepot2 called on server.");
+        }
+        else if (isServer)
+        {
+            this.CmdEntrepot2(pos, rot);
+        }
+        else
+        {
+            NetworkWriter writer = new NetworkWriter();
+            writer.Write((short)0);
+            writer.Write((short)5);
+            writer.WritePackedUInt32((uint)BuilderManagerSysteme.kCmdCmdEntrepot2);
+            writer.Write(GetComponent<NetworkIdentity>().netId);
+            writer.Write(pos);
+            writer.Write(rot);
+            this.SendCommandInternal(writer, 0, "CmdEntrepot2");
+        }
+    }
+
+    public void CallCmdEntrepot3(Vector3 pos, Vector3 rot)
+    {
+        if (!NetworkClient.active)
+        {
+            Debug.LogError((object)"Command function CmdEntrepot3 called on server.");
+        }
+        else if (isServer)
+        {
+            this.CmdEntrepot3(pos, rot);
+        }
+        else
+        {
+            NetworkWriter writer = new NetworkWriter();
+            writer.Write((short)0);
+            writer.Write((short)5);
+            writer.WritePackedUInt32((uint)BuilderManagerSysteme.kCmdCmdEntrepot3);
+            writer.Write(GetComponent<NetworkIdentity>().netId);
+            writer.Write(pos);
+            writer.Write(rot);
+            this.SendCommandInternal(writer, 0, "CmdEntrepot3");
+        }
+    }
+
+    public void CallCmdEntrepot4(Vector3 pos, Vector3 rot)
+    {
+        if (!NetworkClient.active)
+        {
+            Debug.LogError((object)"Command function CmdEntrepot4 called on server.");
+        }
+        else if (isServer)
+        {
+            this.CmdEntrepot4(pos, rot);
+        }
+        else
+        {
+            NetworkWriter writer = new NetworkWriter();
+            writer.Write((short)0);
+            writer.Write((short)5);
+            writer.WritePackedUInt32((uint)BuilderManagerSysteme.kCmdCmdEntrepot4);
+            writer.Write(GetComponent<NetworkIdentity>().netId);
+            writer.Write(pos);
+            writer.Write(rot);
+            this.SendCommandInternal(writer, 0, "CmdEntrepot4");
+        }
+    }
+
+    public void CallCmdEntrepot5(Vector3 pos, Vector3 rot)
+    {
+        if (!NetworkClient.active)
+        {
+            Debug.LogError((object)"Command function CmdEntrepot5 called on server.");
+        }
+        else if (isServer)
+        {
+            this.CmdEntrepot5(pos, rot);
+        }
+        else
+        {
+            NetworkWriter writer = new NetworkWriter();
+            writer.Write((short)0);
+            writer.Write((short)5);
+            writer.WritePackedUInt32((uint)BuilderManagerSysteme.kCmdCmdEntrepot5);
+            writer.Write(GetComponent<NetworkIdentity>().netId);
+            writer.Write(pos);
+            writer.Write(rot);
+            this.SendCommandInternal(writer, 0, "CmdEntrepot5");
+        }
+    }
 }

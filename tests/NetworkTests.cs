@@ -1,4 +1,4 @@
-// J25: spawn requests, from CallCmd through the written message to the registered handler.
+// J25: spawn and placement requests, from CallCmd through the written message to the registered handler.
 using System.Linq;
 using UnityEngine;
 using UnityEngine.Networking;
@@ -32,15 +32,27 @@ public class NetworkTests : Play
             }
         remote.SpawnEffectBomb(place);
         Assert.Equal("EffectBomb(Clone)", Newest().name);
+
+        Vector3 at = new Vector3(40, 0, 40), rot = new Vector3(-90, 0, 45);
+        foreach (string kind in new[] { "Base", "Centra", "Silo", "Hopital", "Mur", "Tourelle", "Bunker", "Lanceur", "Caserne", "Fabrique", "Appartement", "Entrepot" })
+            for (int p = 1; p <= 5; p++)
+            {
+                typeof(BuilderManagerSysteme).GetMethod("CallCmd" + kind + p).Invoke(remote, new object[] { at, rot });
+                GameObject made = Newest();
+                Assert.Equal((kind == "Centra" ? "Central" : kind) + p + "(Clone)", made.name);
+                Assert.Equal(at, made.transform.position);
+                Assert.Equal(Quaternion.Euler(rot) * new Vector3(1, 2, 3), made.transform.rotation * new Vector3(1, 2, 3));
+                Assert.Same(Player(2).GetComponent<NetworkIdentity>().connectionToClient, made.GetComponent<NetworkIdentity>().connectionToClient);
+            }
     }
 
     [Fact]
-    public void TheHostsOwnPurchaseRunsInPlace()
+    public void TheHostsOwnPlacementAndPurchaseRunInPlace()
     {
-        PlaceBase();
-        Do("click at 10 10");
-        // With no server to hand it to, only a request run in place can still spawn the unit.
+        // With no server to hand them to, only requests run in place can still spawn the base and the unit.
         NetworkServer.active = false;
+        Assert.True(PlaceBase() != null);
+        Do("click at 10 10");
         Do("click");
         Assert.Equal(1, Count("Ingenieur1(Clone)"));
     }
