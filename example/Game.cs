@@ -13,7 +13,7 @@ using UnityEngine.UI;
 
 public class Game
 {
-    static readonly string[] Verbs = { "key", "hold", "click", "rclick", "at", "scroll", "axis", "hover", "slider", "button", "join", "wait" };
+    static readonly string[] Verbs = { "key", "hold", "click", "rclick", "at", "scroll", "axis", "hover", "slider", "button", "host", "client", "join", "send", "wait" };
 
     readonly List<string> output = new List<string>();
     Dictionary<GameObject, string[]> seen = new Dictionary<GameObject, string[]>();
@@ -25,22 +25,17 @@ public class Game
     public bool Quit { get; private set; }
 
     /// <summary>
-    /// Loads "boot" as Unity loads a build's first scene; once MajorMap is up, spawns the local
-    /// player. A client (host false) finds the host's player, PLAYER1, already there.
+    /// Loads "boot" as Unity loads a build's first scene, and waits in MajorMap's lobby with no
+    /// player until the line 'host' or 'client'.
     /// </summary>
-    public Game(bool host = true)
+    public Game()
     {
         Engine.Reset();
         Application.logMessageReceived += (line, stack, type) => output.Add("log: " + line);
         Application.quitting += () => Quit = true;
         SceneManager.RegisterScene("boot", Scenes.Boot);
         SceneManager.RegisterScene("MajorMap", Scenes.MajorMap);
-        NetworkServer.active = host;
-        NetworkClient.active = true;
         SceneManager.LoadScene("boot", LoadSceneMode.Single);
-        Engine.Frame();
-        if (!host) Spawn(false);
-        Spawn(true);
         Engine.Frame();
         Engine.Frame();
         Report(true);
@@ -76,14 +71,30 @@ public class Game
                 case "hover": Hover(args.Count > 0 ? Shown(args[0]) : null); break;
                 case "slider": Shown(args[0]).GetComponent<Slider>().value = Number(args[1]); break;
                 case "button": Button(Shown(args[0]), args[1]); break;
+                case "host": StartAs(true); break;
+                case "client": StartAs(false); break;
                 case "join": Spawn(false); break;
+                case "send": Send(Shown(args[0]), args[1]); break;
                 case "wait": frames = Math.Max(1, (int)Math.Round(Number(args[0]) / Time.fixedDeltaTime)); break;
                 default: throw new ArgumentException("Unknown input: " + verb);
             }
         }
         for (int f = 0; f < frames && !Quit; f++) Engine.Frame();
-        Report(false);
+        if (!Quit) Report(false);
         return Take();
+    }
+
+    /// <summary>
+    /// Starts as UNet's NetworkManager does: a host is server and client and spawns its own player;
+    /// a client finds the host's player, PLAYER1, already there.
+    /// </summary>
+    void StartAs(bool host)
+    {
+        if (players > 0) throw new ArgumentException("The game has started already.");
+        NetworkServer.active = host;
+        NetworkClient.active = true;
+        if (!host) Spawn(false);
+        Spawn(true);
     }
 
     /// <summary>Spawns a player as UNet does: the local one is the server's own, a joining one is a client's.</summary>
@@ -98,7 +109,8 @@ public class Game
         return player;
     }
 
-    static KeyCode Key(string name) => name.Length == 1 && char.IsDigit(name[0]) ? KeyCode.Alpha1 + (name[0] - '1') : Enum.Parse<KeyCode>(name, true);
+    static KeyCode Key(string name) => name.Length == 1 && name[0] >= '1' && name[0] <= '6' ? KeyCode.Alpha1 + (name[0] - '1')
+        : Enum.GetNames<KeyCode>().Contains(name, StringComparer.OrdinalIgnoreCase) ? Enum.Parse<KeyCode>(name, true) : throw new ArgumentException("Unknown key: " + name);
 
     static float Number(string s) => float.Parse(s, CultureInfo.InvariantCulture);
 
@@ -111,6 +123,21 @@ public class Game
         target?.GetComponent<IPointerEnterHandler>()?.OnPointerEnter(new PointerEventData());
     }
 
+    // Another player's own machine calls a public method of its BuilderManagerSysteme, as its
+    // scripts do when it buys: a place is the object under the pointer, a position the pointer's
+    // point with no rotation.
+    static void Send(GameObject player, string method)
+    {
+        if (player.GetComponent<NetworkIdentity>().isLocalPlayer) throw new ArgumentException(player.name + " is the local player: its purchases go through its menus.");
+        MethodInfo m = typeof(BuilderManagerSysteme).GetMethod(method, BindingFlags.Instance | BindingFlags.Public) ?? throw new ArgumentException("BuilderManagerSysteme has no " + method);
+        if (!Physics.Raycast(Camera.main.ScreenPointToRay(Input.mousePosition), out RaycastHit hit, Mathf.Infinity)) throw new ArgumentException("Nothing is under the pointer.");
+        Type[] types = Array.ConvertAll(m.GetParameters(), p => p.ParameterType);
+        object[] args = types.SequenceEqual(new[] { typeof(GameObject) }) ? new object[] { hit.transform.gameObject }
+            : types.SequenceEqual(new[] { typeof(Vector3), typeof(Vector3) }) ? new object[] { hit.point, Vector3.zero }
+            : throw new ArgumentException(method + " takes neither a place nor a position.");
+        m.Invoke(player.GetComponent<BuilderManagerSysteme>(), args);
+    }
+
     static void Button(GameObject target, string method)
     {
         Component script = target.GetComponent<MonoBehaviour>();
@@ -119,32 +146,40 @@ public class Game
     }
 
     // Compares what the screen shows with the last report: objects made and gone, shown and
-    // hidden, texts and their colours, ghost materials, sounds and the cursor.
+    // hidden, texts and their colours, ghost materials, sounds, where top-level objects stand and
+    // face, scales, fields of view and the cursor.
     void Report(bool first)
     {
         var now = new Dictionary<GameObject, string[]>();
         foreach (GameObject go in Engine.SceneObjects)
         {
             Text text = go.GetComponent<Text>();
+            bool top = go.transform.parent is null;
             now[go] = new[] { go.activeSelf ? "shown" : "hidden", text?.text, text?.color.ToString(),
-                go.tag == "GhostBuilder" ? go.GetComponent<Renderer>()?.material?.name : null, go.GetComponent<AudioSource>()?.isPlaying.ToString() };
+                go.tag == "GhostBuilder" ? go.GetComponent<Renderer>()?.material?.name : null, go.GetComponent<AudioSource>()?.isPlaying.ToString(),
+                top ? go.transform.position.ToString() : null, top ? go.transform.rotation.eulerAngles.ToString() : null, go.transform.localScale.ToString(),
+                go.GetComponent<Camera>()?.fieldOfView.ToString(CultureInfo.InvariantCulture) };
             seen.TryGetValue(go, out string[] was);
-            string name = go.transform.parent == null ? go.name : go.transform.parent.name + "/" + go.name;
+            string name = top ? go.name : go.transform.parent.name + "/" + go.name;
             if (first)
             {
                 if (go.activeInHierarchy && !string.IsNullOrEmpty(text?.text)) output.Add("text " + name + ": " + text.text);
                 continue;
             }
-            if (was == null && go.transform.parent == null) output.Add("made " + go.name + " [" + go.tag + "] at " + go.transform.position);
+            if (was == null && top) output.Add("made " + go.name + " [" + go.tag + "] at " + go.transform.position + (go.activeSelf ? "" : ", hidden") + (now[go][3] is string m ? ", " + m : ""));
             if (was == null) continue;
             if (was[0] != now[go][0]) output.Add(now[go][0] + " " + name);
             if (was[1] != now[go][1]) output.Add("text " + name + ": " + text.text);
             if (was[2] != now[go][2]) output.Add("colour " + name + ": " + text.color);
             if (was[3] != now[go][3]) output.Add("material " + name + ": " + now[go][3]);
             if (was[4] != now[go][4]) output.Add("sound " + name + (now[go][4] == "True" ? " started" : " stopped"));
+            if (was[5] != now[go][5]) output.Add("moved " + name + " to " + now[go][5]);
+            if (was[6] != now[go][6]) output.Add("turned " + name + " to " + now[go][6]);
+            if (was[7] != now[go][7]) output.Add("scaled " + name + " to " + now[go][7]);
+            if (was[8] != now[go][8]) output.Add("fov " + name + ": " + now[go][8]);
         }
         foreach (GameObject go in seen.Keys)
-            if (!now.ContainsKey(go) && go.transform.parent == null) output.Add("gone " + go.name);
+            if (!now.ContainsKey(go) && go.transform.parent is null) output.Add("gone " + go.name);
         seen = now;
         string cursorNow = "cursor " + (Cursor.lockState == CursorLockMode.Locked ? "locked" : "free") + (Cursor.visible ? ", visible" : ", hidden");
         if (cursorNow != cursor) output.Add(cursorNow);

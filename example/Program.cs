@@ -1,8 +1,7 @@
-// The host's part: plays the game from typed input, one line a frame (see README.md); `client`
-// as argument joins as a client of a host whose player is already there.
+// The host's part: plays the game from typed input, one line a frame (see README.md).
 using System;
 
-var game = new Game(host: args.Length == 0 || args[0] != "client");
+var game = new Game();
 game.Take().ForEach(Console.WriteLine);
 string line;
 while (!game.Quit && (line = Console.ReadLine()) != null)

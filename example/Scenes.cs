@@ -93,14 +93,14 @@ public static class Scenes
         Add<autodestroy>(shot, ("timer", 1f));
 
         GameObject player = Engine.Prefab("Player");
-        GameObject playable = Child("Playable", player), tete = Child("Tete", playable), eyes = Child("PlayerCamera", tete);
+        GameObject bodyPart = Child("Body", player), tete = Child("Tete", bodyPart), eyes = Child("PlayerCamera", tete);
         eyes.tag = "MainCamera";
-        Renderer body = playable.AddComponent<Renderer>();
+        Renderer body = bodyPart.AddComponent<Renderer>();
         PlayerSetup setup = Add<PlayerSetup>(player, ("PartOfBodyColor", body), ("YellowMat", new Material("Yellow")), ("BlueMat", new Material("Blue")),
             ("GreenMat", new Material("Green")), ("RedMat", new Material("Red")), ("PurpleMat", new Material("Purple")));
         BuilderManagerSysteme builder = player.AddComponent<BuilderManagerSysteme>();
         builder.enabled = false;
-        PlayerDeplacement walk = Add<PlayerDeplacement>(player, ("Playable", playable.transform), ("Tete", tete.transform));
+        PlayerDeplacement walk = Add<PlayerDeplacement>(player, ("Playable", player.transform), ("Tete", tete.transform));
         GameHostCommands host = player.AddComponent<GameHostCommands>();
         DoATauntScript taunts = player.AddComponent<DoATauntScript>();
         for (int i = 1; i <= 6; i++) Set(taunts, "Taunt" + i, Add<autodestroy>(Engine.Prefab("Taunt" + i), ("timer", 3f)).gameObject);

@@ -9,21 +9,21 @@ public class BuildingTests : Play
     public void EachBuildingCountsForItsOwnerOnlyWhileItStands()
     {
         PlaceBase();
-        var counts = new (string prefab, Func<string> count, string built)[]
+        var counts = new (string prefab, string enemy, Func<string> count, string built)[]
         {
-            ("CentralPrefab", () => Stats.Producteur + " " + Text("RevenuText"), "1 60 /min"),
-            ("SiloPrefab", () => Stats.Producteur + " " + Text("RevenuText"), "1 30 /min"),
-            ("CasernePrefab", () => Stats.LimitSoldier + "", "5"),
-            ("AppartementPrefab", () => Stats.LimitSoldier + "", "3"),
-            ("FabriquePrefab", () => Stats.LimitTank + "", "3"),
-            ("EntrepotPrefab", () => Stats.LimitTank + "", "2"),
-            ("HopitalPrefab", () => Stats.HopitalPocede + "", "True"),
+            ("CentralPrefab1", "CallCmdCentra2", () => Stats.Producteur + " " + Text("RevenuText"), "1 60 /min"),
+            ("SiloPrefab1", "CallCmdSilo2", () => Stats.Producteur + " " + Text("RevenuText"), "1 30 /min"),
+            ("CasernePrefab1", "CallCmdCaserne2", () => Stats.LimitSoldier + "", "5"),
+            ("AppartementPrefab1", "CallCmdAppartement2", () => Stats.LimitSoldier + "", "3"),
+            ("FabriquePrefab1", "CallCmdFabrique2", () => Stats.LimitTank + "", "3"),
+            ("EntrepotPrefab1", "CallCmdEntrepot2", () => Stats.LimitTank + "", "2"),
+            ("HopitalPrefab1", "CallCmdHopital2", () => Stats.HopitalPocede + "", "True"),
         };
-        foreach (var (prefab, count, built) in counts)
+        foreach (var (prefab, enemy, count, built) in counts)
         {
             string before = count();
-            Spawn(prefab + 2, 60, 60);
-            GameObject own = Spawn(prefab + 1, 30, 30);
+            Enemy(enemy, 60, 60);
+            GameObject own = Spawn(prefab, 30, 30);
             Do("wait 0.02");
             Assert.Equal(built, count());
             own.GetComponent<InfoBatiment>().VendreBatiment();
@@ -69,7 +69,7 @@ public class BuildingTests : Play
         PlaceBase();
         GameObject caserne = Spawn("CasernePrefab1", 30, 30);
         Spawn("FabriquePrefab1", 40, 40);
-        Spawn("CasernePrefab2", 50, 50);
+        Enemy("CallCmdCaserne2", 50, 50);
         Do("click at 50 50");
         Assert.True(Find("CaserneMarket") == null);
         Do("click at 30 30");

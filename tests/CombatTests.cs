@@ -12,7 +12,7 @@ public class CombatTests : Play
         Do("click at 10 10");
         Do("click");
         Do("rclick");
-        GameObject enemy = Spawn("CentralPrefab2", 40, 40);
+        GameObject enemy = Enemy("CallCmdCentra2", 40, 40);
         int money = Stats.PlayerMoney;
 
         Do("hold R click at 10 10");
@@ -30,7 +30,7 @@ public class CombatTests : Play
     {
         PlaceBase();
         Spawn("MurPrefab1", 30, 30);
-        GameObject enemyShield = Spawn("MurPrefab2", 40, 40).transform.Children.Last().gameObject;
+        GameObject enemyShield = Enemy("CallCmdMur2", 40, 40).transform.Children.Last().gameObject;
         Do("key E at 30 30");
         Assert.True(Any("Bouclier").activeSelf);
         Do("key E at 40 40");
@@ -45,7 +45,10 @@ public class CombatTests : Play
     {
         PlaceBase();
         GameObject car = Spawn("CarPrefab1", 30, 30);
-        GameObject near = Spawn("SoldatPrefab1", 33, 30), far = Spawn("SoldatPrefab1", 40, 30), enemy = Spawn("SoldatPrefab2", 30, 33);
+        GameObject near = Spawn("SoldatPrefab1", 33, 30), far = Spawn("SoldatPrefab1", 40, 30);
+        Enemy("CallCmdCaserne2", 30, 40);
+        GameObject enemy = Enemy("soldat2", 30, 40);
+        enemy.transform.position = new Vector3(30, 0, 33);
 
         Do("key E at 30 30");
         Assert.False(near.activeSelf);
@@ -61,11 +64,13 @@ public class CombatTests : Play
     {
         GameObject tourelle = Spawn("TourellePrefab1", 0, 0);
         Spawn("IngenieurPrefab1", 2, 0);
-        GameObject nearest = Spawn("SoldatPrefab2", 0, 5), farther = Spawn("SoldatPrefab2", 0, 10), outOfRange = Spawn("SoldatPrefab3", 0, 30);
-        Do("wait 0.02");
-        Do("wait 0.02");
+        Enemy("CallCmdCaserne3", 0, 30);
+        Enemy("CallCmdCaserne2", 0, 10);
+        Enemy("CallCmdCaserne2", 0, 5);
+        GameObject outOfRange = Enemy("soldat3", 0, 30), farther = Enemy("soldat2", 0, 10), nearest = Enemy("soldat2", 0, 5);
 
         Assert.Same(nearest, tourelle.GetComponent<InfoBatiment>().CibleDuBatiment);
+        Do("wait 1");
         Assert.Equal(90, nearest.GetComponent<InfoUnitee>().VieActuelDeUnitee);
         Assert.Equal(100, outOfRange.GetComponent<InfoUnitee>().VieActuelDeUnitee);
         Object.Destroy(nearest);
@@ -77,11 +82,9 @@ public class CombatTests : Play
     [Fact]
     public void AUnitShootsTheNearestEnemyUnitOrBuildingInRange()
     {
+        GameObject building = Enemy("CallCmdCentra2", 0, 6), unit = Enemy("soldat2", 0, 6);
         GameObject soldat = Spawn("SoldatPrefab1", 0, 0);
         Spawn("CentralPrefab1", 3, 0);
-        GameObject building = Spawn("CentralPrefab2", 0, 6);
-        GameObject unit = Spawn("SoldatPrefab2", 0, 8);
-        Do("wait 0.02");
         Do("wait 0.02");
 
         Assert.Same(building, soldat.GetComponent<InfoUnitee>().CibleDeUnitee);
@@ -99,7 +102,9 @@ public class CombatTests : Play
         Do("click at 10 10");
         Do("click");
         Do("rclick");
-        GameObject central = Spawn("CentralPrefab1", 50, 50), enemy = Spawn("TankPrefab2", 80, 80);
+        GameObject central = Spawn("CentralPrefab1", 50, 50);
+        Enemy("CallCmdBase2", 80, 80);
+        GameObject enemy = Enemy("tank2", 80, 80);
         Do("wait 0.1");
         Assert.Equal(1, Stats.Producteur);
         Stats.TankPlus1();
@@ -126,8 +131,10 @@ public class CombatTests : Play
         Do("rclick");
         GameObject missile = Find("Missil1(Clone)");
         Assert.True(launcher.GetComponent<LanceurPrincipalCode>().HaveAMissile);
-        GameObject close = Spawn("TankPrefab2", 33, 0), away = Spawn("TankLourdPrefab2", 38, 0);
-        GameObject building = Spawn("BasePrefab2", 30, 3), outer = Spawn("CentralPrefab2", 30, -8);
+        GameObject building = Enemy("CallCmdBase2", 30, 3), outer = Enemy("CallCmdCentra2", 30, -8);
+        GameObject close = Enemy("tank2", 30, 3), away = Enemy("tanklo2", 30, 3);
+        close.transform.position = new Vector3(33, 0, 0);
+        away.transform.position = new Vector3(38, 0, 0);
 
         Do("click at 0 0");
         Do("rclick at 30 0");

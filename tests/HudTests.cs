@@ -26,7 +26,8 @@ public class HudTests : Play
         Do("key P");
         Assert.True(Find("GameTimer").GetComponent<GameTimerScript>().GameAreRunning);
 
-        game = new Game(host: false);
+        game = new Game();
+        Do("client");
         Assert.Equal("PLAYER2", Stats.MyPlayerName);
         Assert.Equal("- CLIENT -", Text("HostLightOnPannel"));
         Do("key P");
@@ -59,18 +60,10 @@ public class HudTests : Play
         Assert.Equal(7f, Find("GameManager").GetComponent<GameManagerSysteme>().GMSSensivitySlider);
         Do("key Escape");
         Assert.True(Find("CanvasTab") == null && Cursor.lockState == CursorLockMode.Locked && !Cursor.visible);
-
-        // With no PLAYER1, the lobby menu is back, and the scene camera leaves the cursor free.
-        Object.Destroy(Player(1));
-        Do("wait 0.02");
-        Assert.True(Find("HUD") == null && Find("LobbyMenu") != null);
-        Cursor.lockState = CursorLockMode.None;
-        Do("wait 0.02");
-        Assert.Equal(CursorLockMode.None, Cursor.lockState);
     }
 
     [Fact]
-    public void TheOptionsPageWrapResetAreSavedAndQuit()
+    public void TheOptionsPageWrapAreSavedOnQuitAndOnClosingAndReset()
     {
         Do("key Escape");
         Do("button CanvasTab PreviousButton");
@@ -83,17 +76,17 @@ public class HudTests : Play
         Do("slider FOVSlider 80 slider VolSlider 0.4");
         Assert.Equal(80f, Camera.main.fieldOfView);
         Assert.Equal(80f, Any("SceneCamera").GetComponent<Camera>().fieldOfView);
-        Do("key Escape");
-        Assert.Contains("ValeurSauvegardeSOWFOVO=80", File.ReadAllText(prefs));
+        Do("button CanvasTab BouttonQuitterAction");
+        Assert.True(game.Quit);
         game = new Game();
-        Do("key Escape");
+        Do("host key Escape");
         Assert.Equal(80f, Find("FOVSlider").GetComponent<Slider>().value);
         Assert.Equal(0.4f, Find("VolSlider").GetComponent<Slider>().value);
 
         Do("button CanvasTab BouttonResetAction");
         Assert.Equal(new[] { 1f, 65f, 3f }, new[] { "VolSlider", "FOVSlider", "SensiSlider" }.Select(s => Find(s).GetComponent<Slider>().value));
-        Do("button CanvasTab BouttonQuitterAction");
-        Assert.True(game.Quit);
+        Do("key Escape");
+        Assert.Contains("ValeurSauvegardeSOWFOVO=65", File.ReadAllText(prefs));
     }
 
     [Fact]

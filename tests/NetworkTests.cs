@@ -58,13 +58,14 @@ public class NetworkTests : Play
     }
 
     [Fact]
-    public void AHandlerReachedWithNoServerOnlyLogs()
+    public void AClientsPlacementIsSentAndAHandlerWithNoServerOnlyLogs()
     {
-        GameObject place = PlaceBase();
-        Do("join");
-        NetworkServer.active = false;
-        Player(2).GetComponent<BuilderManagerSysteme>().inge2(place);
-        Assert.Equal(0, Count("Ingenieur2(Clone)"));
-        Assert.Contains("log: Command Cmdinge2 called on client.", game.Take());
+        game = new Game();
+        Do("client");
+        // The host's match has started: its SyncVar reaches the client.
+        Find("GameTimer").GetComponent<GameTimerScript>().GameAreRunning = true;
+        Do("wait 0.02");
+        Assert.Contains("log: Command CmdBase2 called on client.", Do("click at 10 10"));
+        Assert.Equal(0, Count("Base2(Clone)"));
     }
 }

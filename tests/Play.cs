@@ -1,5 +1,5 @@
-// Test helpers: a fresh game through the example's scene, its input lines, and the objects the
-// game itself would spawn.
+// Test helpers: a fresh game through the example's scene, started as host, its input lines, and
+// the local player's objects that the game itself would spawn.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -21,7 +21,7 @@ public abstract class Play : IDisposable
     {
         Environment.SetEnvironmentVariable("PLAYERPREFS_FILE", prefs);
         game = new Game();
-        game.Take();
+        Do("host");
     }
 
     public void Dispose() => File.Delete(prefs);
@@ -45,13 +45,25 @@ public abstract class Play : IDisposable
         throw new ArgumentException(field);
     }
 
-    /// <summary>Spawns a player's prefab (a BuilderManagerSysteme field such as TankPrefab2) as its command does.</summary>
+    /// <summary>Spawns one of PLAYER1's prefabs (a BuilderManagerSysteme field such as TankPrefab1) as its command does.</summary>
     protected static GameObject Spawn(string prefab, float x, float z)
     {
         var source = (GameObject)typeof(BuilderManagerSysteme).GetField(prefab).GetValue(Builder);
         GameObject made = UnityEngine.Object.Instantiate(source, new Vector3(x, 0, z), Quaternion.Euler(-90f, 0, 0));
         NetworkServer.SpawnWithClientAuthority(made, null);
         return made;
+    }
+
+    /// <summary>
+    /// Another player's building or unit, asked for by that player's own machine with the pointer on
+    /// (x, z): the request's last digit names the player, who joins first if need be.
+    /// </summary>
+    protected GameObject Enemy(string request, float x, float z)
+    {
+        string player = "PLAYER" + request[^1];
+        while (Find(player) == null) Do("join");
+        Do($"at {x} {z} send {player} {request}");
+        return Engine.SceneObjects.Last(o => o.name.EndsWith(request[^1] + "(Clone)") && o.transform.parent == null);
     }
 
     /// <summary>Starts the match and places PLAYER1's base at (x, z), as a player would.</summary>

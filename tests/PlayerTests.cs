@@ -15,11 +15,14 @@ public class PlayerTests : Play
         Do("hold LeftShift axis Vertical 1");
         Assert.Equal(-0.3f, player.position.x, 3);
 
-        // The menu's sensitivity (1 with nothing saved) turns the body; the head stops at 80.
+        // The menu's sensitivity (1 with nothing saved) turns the player, who then walks that way;
+        // the head stops at 80.
         Do("axis Mouse X 30 axis Mouse Y -100");
-        Vector3 facing = Any("Playable").transform.forward;
+        Vector3 facing = player.forward;
         Assert.Equal(30f, (float)(Math.Atan2(facing.x, facing.z) * 180 / Math.PI), 1);
         Assert.Equal(Math.Sin(80 * Math.PI / 180), Any("Tete").transform.right.y, 3);
+        Do("axis Vertical 1");
+        Assert.Equal(0.05f, player.position.z, 3);
 
         Do("key Space");
         Assert.Equal(10f, player.position.y, 3);
@@ -53,7 +56,9 @@ public class PlayerTests : Play
     [Fact]
     public void ClicksSelectOwnUnitsAndARightClickSendsThem()
     {
-        GameObject a = Spawn("SoldatPrefab1", 0, 0), b = Spawn("SoldatPrefab1", 30, 0), enemy = Spawn("SoldatPrefab2", 60, 0);
+        GameObject a = Spawn("SoldatPrefab1", 0, 0), b = Spawn("SoldatPrefab1", 30, 0);
+        Enemy("CallCmdCaserne2", 60, 0);
+        GameObject enemy = Enemy("soldat2", 60, 0);
         Do("click at 0 0");
         Do("hold LeftControl click at 30 0");
         Assert.True(Selected(a) && Selected(b));
@@ -68,7 +73,7 @@ public class PlayerTests : Play
         Do("wait 10");
         Assert.Equal(new Vector3(0, 0, 40), a.transform.position);
         Assert.Equal(new Vector3(0, 0, 40), b.transform.position);
-        Assert.Equal(new Vector3(60, 0, 0), enemy.transform.position);
+        Assert.Equal(new Vector3(60, 5, 0), enemy.transform.position);
     }
 
     static bool Selected(GameObject unit) => unit.GetComponent<UniteeDeplacement>().UniteeSelectionné;

@@ -47,7 +47,7 @@ public class ShopTests : Play
         Do("wait 0.1");
         Assert.True(Find("GhostBase(Clone)") == null);
         Do("key P");
-        Spawn("BasePrefab2", 20, 20);
+        Enemy("CallCmdBase2", 20, 20);
         Do("click at 0 0");
         Assert.Equal("RedGhost", Find("GhostBase(Clone)").GetComponent<Renderer>().material.name);
         Do("click at -20 -20");
@@ -89,7 +89,7 @@ public class ShopTests : Play
     public void AnOwnBuildingsClickOpensItsMenuForItAndARightClickClosesIt()
     {
         GameObject own = PlaceBase();
-        Spawn("BasePrefab2", 60, 60);
+        Enemy("CallCmdBase2", 60, 60);
         Spawn("LanceurPrefab1", 30, 30);
         Do("click at 60 60");
         Assert.True(Find("BaseMarket") == null);

@@ -1,4 +1,5 @@
-// J12, J13: turning by DegParSec a second; J07: no saved FOV gives 65; J15: the counters start at 0/0.
+// J12, J13: turning by DegParSec a second (J13 and J06 in the lobby); J07: no saved FOV gives 65;
+// J15: the counters start at 0/0.
 using System;
 using UnityEngine;
 using Xunit;
@@ -16,14 +17,19 @@ public class SlipTests : Play
     }
 
     [Fact]
-    public void TheMenuCameraTurnsDegParSecASecondWhileItsCameraIsOn()
+    public void TheLobbysCameraTurnsDegParSecASecondWithTheCursorFreeUntilHost()
     {
+        game = new Game();
         Vector3 before = Find("CameraPivot").transform.forward;
         Do("wait 1");
-        Assert.Equal(0f, Degrees(before, Find("CameraPivot").transform.forward), 2);
-        Player(1).GetComponent<PlayerSetup>().enabled = false;
-        Do("wait 1");
         Assert.Equal(10f, Degrees(before, Find("CameraPivot").transform.forward), 1);
+        Assert.True(Find("LobbyMenu") != null && Find("HUD") == null && Cursor.lockState == CursorLockMode.None);
+
+        Do("host");
+        before = Find("CameraPivot").transform.forward;
+        Do("wait 1");
+        Assert.Equal(0f, Degrees(before, Find("CameraPivot").transform.forward), 1);
+        Assert.True(Find("LobbyMenu") == null && Find("HUD") != null && Cursor.lockState == CursorLockMode.Locked);
     }
 
     [Fact]

@@ -129,6 +129,13 @@ namespace UnityEngine
             else destroys.Add((go, Time.time + t));
         }
 
+        /// <summary>Removes the scene's objects, as a Single scene load and quitting do.</summary>
+        internal static void RemoveScene()
+        {
+            foreach (GameObject go in objects.ToArray())
+                if (go.transform.parent is null) Remove(go);
+        }
+
         internal static void Remove(GameObject go)
         {
             if (go.destroyed) return;

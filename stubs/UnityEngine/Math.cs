@@ -56,6 +56,22 @@ namespace UnityEngine
 
         public static Quaternion Inverse(Quaternion q) => new Quaternion(-q.x, -q.y, -q.z, q.w);
 
+        /// <summary>The angles, from 0 to 360 degrees, that Euler turns back into this rotation.</summary>
+        public Vector3 eulerAngles
+        {
+            get
+            {
+                double sx = Math.Clamp(2 * (w * x - y * z), -1, 1);
+                // Facing straight up or down, the turns about Y and Z are one: Z is taken as 0.
+                if (Math.Abs(sx) > 0.9999)
+                    return new Vector3(Degrees(Math.Asin(sx)), Degrees(Math.Atan2(2 * (w * y - x * z), 1 - 2 * (y * y + z * z))), 0);
+                return new Vector3(Degrees(Math.Asin(sx)), Degrees(Math.Atan2(2 * (w * y + x * z), 1 - 2 * (x * x + y * y))),
+                    Degrees(Math.Atan2(2 * (w * z + x * y), 1 - 2 * (x * x + z * z))));
+            }
+        }
+
+        static float Degrees(double radians) => (float)((Math.Round(radians * 180 / Math.PI, 3) % 360 + 360) % 360);
+
         static Quaternion Axis(float ax, float ay, float az, float degrees)
         {
             double half = degrees * Math.PI / 360.0;

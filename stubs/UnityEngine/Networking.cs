@@ -76,7 +76,15 @@ namespace UnityEngine.Networking
             foreach (Component c in target.components)
                 if (command.type.IsInstanceOfType(c))
                 {
-                    command.handler((NetworkBehaviour)c, reader);
+                    try
+                    {
+                        command.handler((NetworkBehaviour)c, reader);
+                    }
+                    catch (Exception e)
+                    {
+                        // As in Unity, the server logs a command's exception and goes on.
+                        Debug.LogError(e.GetType().Name + ": " + e.Message + "\n" + e.StackTrace);
+                    }
                     return;
                 }
         }

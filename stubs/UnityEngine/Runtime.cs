@@ -69,7 +69,12 @@ namespace UnityEngine
         public static event LogCallback logMessageReceived;
         public static event Action quitting;
 
-        public static void Quit() => quitting?.Invoke();
+        /// <summary>Disables the scene's objects, as Unity does on quitting, then tells the host to stop.</summary>
+        public static void Quit()
+        {
+            Engine.RemoveScene();
+            quitting?.Invoke();
+        }
 
         internal static void ClearListeners()
         {

@@ -47,8 +47,7 @@ namespace UnityEngine.SceneManagement
         {
             if (pending is not string name) return;
             pending = null;
-            foreach (GameObject go in new List<GameObject>(Engine.SceneObjects))
-                if (go.transform.parent == null) Engine.Remove(go);
+            Engine.RemoveScene();
             builders[name]();
         }
     }
