@@ -33,6 +33,9 @@ public class Game
         Engine.Reset();
         Application.logMessageReceived += (line, stack, type) => output.Add("log: " + line);
         Application.quitting += () => Quit = true;
+        // The project's Script Execution Order: the player's BuilderManagerSysteme updates before
+        // the menus, so a click that a menu takes and closes it with does not reach the map too.
+        Engine.ExecutionOrder[typeof(BuilderManagerSysteme)] = -100;
         SceneManager.RegisterScene("boot", Scenes.Boot);
         SceneManager.RegisterScene("MajorMap", Scenes.MajorMap);
         SceneManager.LoadScene("boot", LoadSceneMode.Single);
@@ -54,30 +57,39 @@ public class Game
     {
         string[] words = line.Split(' ', StringSplitOptions.RemoveEmptyEntries);
         int frames = 2;
-        for (int i = 0; i < words.Length; i++)
+        try
         {
-            string verb = words[i];
-            List<string> args = words.Skip(i + 1).TakeWhile(w => !Verbs.Contains(w)).ToList();
-            i += args.Count;
-            switch (verb)
+            for (int i = 0; i < words.Length; i++)
             {
-                case "key": args.ForEach(k => Input.PressKey(Key(k))); break;
-                case "hold": args.ForEach(k => Input.HoldKey(Key(k))); break;
-                case "click": Input.PressMouseButton(0); break;
-                case "rclick": Input.PressMouseButton(1); break;
-                case "at": Input.mousePosition = new Vector3(Number(args[0]), Number(args[1]), 0); break;
-                case "scroll": Input.SetAxis("Mouse ScrollWheel", Number(args[0])); break;
-                case "axis": Input.SetAxis(string.Join(" ", args.SkipLast(1)), Number(args[^1])); break;
-                case "hover": Hover(args.Count > 0 ? Shown(args[0]) : null); break;
-                case "slider": Shown(args[0]).GetComponent<Slider>().value = Number(args[1]); break;
-                case "button": Button(Shown(args[0]), args[1]); break;
-                case "host": StartAs(true); break;
-                case "client": StartAs(false); break;
-                case "join": Spawn(false); break;
-                case "send": Send(Shown(args[0]), args[1]); break;
-                case "wait": frames = Math.Max(1, (int)Math.Round(Number(args[0]) / Time.fixedDeltaTime)); break;
-                default: throw new ArgumentException("Unknown input: " + verb);
+                string verb = words[i];
+                List<string> args = words.Skip(i + 1).TakeWhile(w => !Verbs.Contains(w)).ToList();
+                i += args.Count;
+                switch (verb)
+                {
+                    case "key": args.ForEach(k => Input.PressKey(Key(k))); break;
+                    case "hold": args.ForEach(k => Input.HoldKey(Key(k))); break;
+                    case "click": Input.PressMouseButton(0); break;
+                    case "rclick": Input.PressMouseButton(1); break;
+                    case "at": Input.mousePosition = new Vector3(Number(args[0]), Number(args[1]), 0); break;
+                    case "scroll": Input.SetAxis("Mouse ScrollWheel", Number(args[0])); break;
+                    case "axis": Input.SetAxis(string.Join(" ", args.SkipLast(1)), Number(args[^1])); break;
+                    case "hover": Hover(args.Count > 0 ? Shown(args[0]) : null); break;
+                    case "slider": Shown(args[0]).GetComponent<Slider>().value = Number(args[1]); break;
+                    case "button": Button(Shown(args[0]), args[1]); break;
+                    case "host": StartAs(true); break;
+                    case "client": StartAs(false); break;
+                    case "join": Spawn(false); break;
+                    case "send": Send(Shown(args[0]), args[1]); break;
+                    case "wait": frames = Math.Max(1, (int)Math.Round(Number(args[0]) / Time.fixedDeltaTime)); break;
+                    default: throw new ArgumentException("Unknown input: " + verb);
+                }
             }
+        }
+        catch (ArgumentException)
+        {
+            // A refused line leaves nothing pressed for the next one.
+            Input.ResetInputAxes();
+            throw;
         }
         for (int f = 0; f < frames && !Quit; f++) Engine.Frame();
         if (!Quit) Report(false);
@@ -146,8 +158,8 @@ public class Game
     }
 
     // Compares what the screen shows with the last report: objects made and gone, shown and
-    // hidden, texts and their colours, ghost materials, sounds, where top-level objects stand and
-    // face, scales, fields of view and the cursor.
+    // hidden, texts and their colours, renderers' materials, sounds, where top-level objects stand,
+    // how each object turns from its parent, scales, fields of view and the cursor.
     void Report(bool first)
     {
         var now = new Dictionary<GameObject, string[]>();
@@ -156,8 +168,8 @@ public class Game
             Text text = go.GetComponent<Text>();
             bool top = go.transform.parent is null;
             now[go] = new[] { go.activeSelf ? "shown" : "hidden", text?.text, text?.color.ToString(),
-                go.tag == "GhostBuilder" ? go.GetComponent<Renderer>()?.material?.name : null, go.GetComponent<AudioSource>()?.isPlaying.ToString(),
-                top ? go.transform.position.ToString() : null, top ? go.transform.rotation.eulerAngles.ToString() : null, go.transform.localScale.ToString(),
+                go.GetComponent<Renderer>()?.material?.name, go.GetComponent<AudioSource>()?.isPlaying.ToString(),
+                top ? go.transform.position.ToString() : null, go.transform.localEulerAngles.ToString(), go.transform.localScale.ToString(),
                 go.GetComponent<Camera>()?.fieldOfView.ToString(CultureInfo.InvariantCulture) };
             seen.TryGetValue(go, out string[] was);
             string name = top ? go.name : go.transform.parent.name + "/" + go.name;

@@ -95,7 +95,7 @@ public static class Scenes
         GameObject player = Engine.Prefab("Player");
         GameObject bodyPart = Child("Body", player), tete = Child("Tete", bodyPart), eyes = Child("PlayerCamera", tete);
         eyes.tag = "MainCamera";
-        Renderer body = bodyPart.AddComponent<Renderer>();
+        Renderer body = player.AddComponent<Renderer>();
         PlayerSetup setup = Add<PlayerSetup>(player, ("PartOfBodyColor", body), ("YellowMat", new Material("Yellow")), ("BlueMat", new Material("Blue")),
             ("GreenMat", new Material("Green")), ("RedMat", new Material("Red")), ("PurpleMat", new Material("Purple")));
         BuilderManagerSysteme builder = player.AddComponent<BuilderManagerSysteme>();

@@ -16,8 +16,8 @@ public class PlayerTests : Play
         Assert.Equal(-0.3f, player.position.x, 3);
 
         // The menu's sensitivity (1 with nothing saved) turns the player, who then walks that way;
-        // the head stops at 80.
-        Do("axis Mouse X 30 axis Mouse Y -100");
+        // the head stops at 80, which the screen shows.
+        Assert.Contains("turned Body/Tete to (0.0, 0.0, 80.0)", Do("axis Mouse X 30 axis Mouse Y -100"));
         Vector3 facing = player.forward;
         Assert.Equal(30f, (float)(Math.Atan2(facing.x, facing.z) * 180 / Math.PI), 1);
         Assert.Equal(Math.Sin(80 * Math.PI / 180), Any("Tete").transform.right.y, 3);
@@ -42,7 +42,9 @@ public class PlayerTests : Play
     {
         Do("join");
         Player(1).transform.position = new Vector3(4, 5, 6);
+        Assert.Throws<ArgumentException>(() => Do("key 6 7"));
         Do("key 1");
+        Assert.Equal(0, Count("Taunt6(Clone)"));
         Do("key 6");
         Assert.Equal(1, Count("Taunt1(Clone)"));
         Assert.Equal(new Vector3(4, 5, 6), Find("Taunt6(Clone)").transform.position);

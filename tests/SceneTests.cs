@@ -13,20 +13,17 @@ public class SceneTests : Play
             Assert.True(Find(name) != null, name);
     }
 
-    static Renderer Body(GameObject player) => player.transform.Children.First().GetComponent<Renderer>();
-
     [Fact]
     public void PlayersTakeTheFirstFreeNameAndColourAndASixthIsDestroyed()
     {
         GameObject host = Player(1);
-        Assert.Equal("Yellow", Body(host).material.name);
+        Assert.Equal("Yellow", host.GetComponent<Renderer>().material.name);
         Assert.True(host.GetComponent<BuilderManagerSysteme>().enabled);
         Assert.Equal("PLAYER1", Stats.MyPlayerName);
         Assert.False(Any("SceneCamera").activeSelf);
 
-        Do("join");
+        Assert.Contains("made PLAYER2 [Untagged] at (0.0, 5.0, 0.0), Blue", Do("join"));
         GameObject remote = Player(2);
-        Assert.Equal("Blue", Body(remote).material.name);
         Assert.False(remote.GetComponent<PlayerDeplacement>().enabled);
         Assert.False(remote.GetComponent<BuilderManagerSysteme>().enabled);
         Assert.Equal("PLAYER1", Stats.MyPlayerName);

@@ -61,8 +61,10 @@ public class ShopTests : Play
     {
         PlaceBase();
         Engineer(21, 21);
-        Buy(4, 10, 10);
+        // The click that buys leaves the ghost at the pointer, even on a green spot.
+        Buy(4, 23, 21);
         GameObject ghost = Find("GhostMur(Clone)");
+        Assert.True(Find("Mur1(Clone)") == null);
         Do("at 40 40");
         Assert.Equal(new Vector3(40, 0, 40), ghost.transform.position);
         Assert.Equal("RedGhost", ghost.GetComponent<Renderer>().material.name);
@@ -89,14 +91,17 @@ public class ShopTests : Play
     public void AnOwnBuildingsClickOpensItsMenuForItAndARightClickClosesIt()
     {
         GameObject own = PlaceBase();
+        GameObject soldier = Spawn("SoldatPrefab1", 0, 30);
+        Do("click at 0 30");
         Enemy("CallCmdBase2", 60, 60);
         Spawn("LanceurPrefab1", 30, 30);
         Do("click at 60 60");
         Assert.True(Find("BaseMarket") == null);
         Do("click at 10 10");
         Assert.Same(own, Find("BaseMarket").GetComponent<BaseMArketCode>().BatimentCible);
-        Do("rclick");
+        Do("rclick at 40 40");
         Assert.True(Find("BaseMarket") == null);
+        Assert.Equal(new Vector3(0, 0, 30), soldier.transform.position);
         Assert.False(Find("BuildingMarket").GetComponent<BatimentMarketOpenner>().AMarketIsOpen);
         Do("click at 30 30");
         Assert.True(Find("LanceurMarket") != null);

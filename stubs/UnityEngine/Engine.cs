@@ -1,7 +1,8 @@
 // Plain stand-in for the Unity engine: the player loop that the host drives, one frame per call.
 // Start runs once before a script's first Update (objects made during a frame start next frame),
-// then FixedUpdate at the fixed step, then Update; Destroy and scene loads take effect at the end
-// of the frame. Methods are found by name, private ones too.
+// then FixedUpdate at the fixed step, then Update, both in the project's Script Execution Order;
+// Destroy and scene loads take effect at the end of the frame. Methods are found by name, private
+// ones too.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -16,6 +17,12 @@ namespace UnityEngine
         static readonly Dictionary<(Type, string), MethodInfo> methods = new Dictionary<(Type, string), MethodInfo>();
         internal static bool inFrame;
 
+        /// <summary>
+        /// The project's Script Execution Order, as the host sets it: in FixedUpdate and Update, scripts
+        /// of a type with a lower number run first; others run at 0, in the order their objects were made.
+        /// </summary>
+        public static readonly Dictionary<Type, int> ExecutionOrder = new Dictionary<Type, int>();
+
         /// <summary>The loaded scene's objects, children included, in the order they were made.</summary>
         public static IReadOnlyList<GameObject> SceneObjects => objects;
 
@@ -27,7 +34,7 @@ namespace UnityEngine
         {
             objects.Clear();
             destroys.Clear();
-            Input.Clear();
+            Input.ResetInputAxes();
             Application.ClearListeners();
             Time.time = 0f;
             Cursor.lockState = CursorLockMode.None;
@@ -46,8 +53,8 @@ namespace UnityEngine
                 Call(mb, "Start");
             }
             Time.deltaTime = Time.fixedDeltaTime;
-            foreach (MonoBehaviour mb in Scripts(snapshot, true).ToArray()) Run(mb, "FixedUpdate");
-            foreach (MonoBehaviour mb in Scripts(snapshot, true).ToArray()) Run(mb, "Update");
+            foreach (MonoBehaviour mb in Ordered(Scripts(snapshot, true))) Run(mb, "FixedUpdate");
+            foreach (MonoBehaviour mb in Ordered(Scripts(snapshot, true))) Run(mb, "Update");
             Time.time += Time.deltaTime;
             inFrame = false;
             foreach (var d in destroys.Where(d => d.at <= Time.time).ToList())
@@ -56,7 +63,7 @@ namespace UnityEngine
                 Remove(d.go);
             }
             SceneManagement.SceneManager.LoadPending();
-            Input.Clear();
+            Input.ResetInputAxes();
         }
 
         // Scripts of live, active objects, enabled, that have started or not.
@@ -67,6 +74,9 @@ namespace UnityEngine
                     if (c is MonoBehaviour mb && mb.started == started && mb.enabled && !go.destroyed && go.activeInHierarchy)
                         yield return mb;
         }
+
+        static MonoBehaviour[] Ordered(IEnumerable<MonoBehaviour> scripts) =>
+            scripts.OrderBy(mb => ExecutionOrder.TryGetValue(mb.GetType(), out int order) ? order : 0).ToArray();
 
         static void Run(MonoBehaviour mb, string method)
         {

@@ -38,7 +38,7 @@ namespace UnityEngine
         public static float GetAxis(string axisName) => axes.TryGetValue(axisName, out float v) ? v : 0f;
         public static float GetAxisRaw(string axisName) => GetAxis(axisName);
 
-        internal static void Clear()
+        public static void ResetInputAxes()
         {
             pressed.Clear();
             held.Clear();

@@ -13,7 +13,7 @@ namespace UnityEngine
         [NonSerialized] internal readonly List<Transform> children = new List<Transform>();
 
         public Vector3 localScale { get; set; } = Vector3.one;
-        public Vector3 localEulerAngles { set => localRot = Quaternion.Euler(value); }
+        public Vector3 localEulerAngles { get => localRot.eulerAngles; set => localRot = Quaternion.Euler(value); }
         public IEnumerable<Transform> Children => children;
 
         public Transform parent
