@@ -39,6 +39,7 @@ public class AppartementPrincipalCode : MonoBehaviour
         //Enleve sa contribution au nombre total de batiment de cet type du joueur
         if(GameObject.Find("GameManager").GetComponent<Statistiques>().MyPlayerName != NameOfPlayer)
         {
+            Destroy(gameObject);
             return;
         }
         GameObject.Find("GameManager").GetComponent<Statistiques>().AppartementMoins1();

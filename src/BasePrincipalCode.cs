@@ -40,6 +40,7 @@ public class BasePrincipalCode : MonoBehaviour
         //Enleve sa contribution au nombre total de base du joueur
         if(GameObject.Find("GameManager").GetComponent<Statistiques>().MyPlayerName != NameOfPlayer)
         {
+            Destroy(gameObject);
             return;
         }
         GameObject.Find("GameManager").GetComponent<Statistiques>().BaseMoins1();

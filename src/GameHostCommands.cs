@@ -3,8 +3,8 @@ using UnityEngine.Networking;
 using UnityEngine.UI;
 
 /// <summary>
-/// Only the object named PLAYER1 gets host rights, so this depends on PlayerSetup naming having run
-/// first.
+/// Only the local player named PLAYER1 gets host rights, so this depends on PlayerSetup naming having
+/// run first.
 /// </summary>
 public class GameHostCommands : NetworkBehaviour
 {
@@ -18,7 +18,7 @@ public class GameHostCommands : NetworkBehaviour
         _gametimerscript = GameObject.Find("GameTimer").GetComponent<GameTimerScript>();
         // Relies on Start order: if PlayerSetup has not renamed the object yet, no player becomes
         // host.
-        if(gameObject.name == "PLAYER1")
+        if(gameObject.name == "PLAYER1" && isLocalPlayer)
         {
             IAmTheHost = true;
             Debug.Log("Ce joueur devient host");
@@ -35,7 +35,8 @@ public class GameHostCommands : NetworkBehaviour
         // The panel text is looked up lazily because it may not exist yet when Start runs.
         if(HostLight == null)
         {
-            HostLight = GameObject.Find("HostLightOnPannel").GetComponent<Text>();
+            HostLight = GameObject.Find("HostLightOnPannel")?.GetComponent<Text>();
+            if(HostLight == null) return;
         }
 
         if(IAmTheHost == false)

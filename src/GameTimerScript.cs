@@ -3,8 +3,8 @@ using UnityEngine.Networking;
 using UnityEngine.UI;
 
 /// <summary>
-/// Match clock shown on the HUD. GameAreRunning and TimerOverallGame are SyncVars, so the values
-/// written on the server reach the clients.
+/// Match clock shown on the HUD. GameAreRunning, TimerOverallGame and MinuteIndice are SyncVars, so
+/// the values written on the server reach the clients.
 /// </summary>
 public class GameTimerScript : NetworkBehaviour
 {
@@ -12,7 +12,7 @@ public class GameTimerScript : NetworkBehaviour
     [SyncVar] public float TimerOverallGame;
     private int TimeOverallGameRound;
 
-    private int MinuteIndice;
+    [SyncVar] private int MinuteIndice;
 
     [SerializeField] private GameObject NormalHUDPannel;
     [SerializeField] private Text AffichageTemps;
@@ -29,7 +29,8 @@ public class GameTimerScript : NetworkBehaviour
             if (TimerOverallGame > 60)
             {
                 TimerOverallGame = 0;
-                // MinuteIndice is not synced, so each instance counts its own minutes.
+                // MinuteIndice is synced too, so a client whose count the server's wrapped value resets
+                // before 60 still shows the server's minutes.
                 MinuteIndice++;
             }
 

@@ -49,11 +49,14 @@ public class PlayerDeplacement : NetworkBehaviour{
     void Update()
     {
         
-        // Input is ignored while a Market or CanvasTab object exists or a market is flagged open.
-        // FixedUpdate keeps applying the last stored move and turn. "BuildingMarket" must exist in
+        // Input is ignored while a Market or CanvasTab object exists or a market is flagged open, and
+        // the stored move and turn are cleared so FixedUpdate stops. "BuildingMarket" must exist in
         // the scene.
         if(GameObject.Find("Market")!=null || GameObject.Find("CanvasTab")!=null || GameObject.Find("BuildingMarket").GetComponent<BatimentMarketOpenner>().AMarketIsOpen){
             // stop player movement if cursor is on Menu
+            LeDeplace(Vector3.zero);
+            LaRotationH(Vector3.zero);
+            LaRotationV(0);
             return;
         }
 

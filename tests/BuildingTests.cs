@@ -1,5 +1,6 @@
 // J19 building counts, the shop's research and hospital rules, and the barracks and factory menus.
 using System;
+using System.Reflection;
 using UnityEngine;
 using Xunit;
 
@@ -30,11 +31,19 @@ public class BuildingTests : Play
             Do("wait 0.02");
             Assert.Equal(before, count());
         }
+        // Another player's base or apartment whose own health reaches zero goes too.
+        GameObject enemyBase = Enemy("CallCmdBase2", 80, 80), apartment = Enemy("CallCmdAppartement2", 90, 90);
+        NoHealth(enemyBase.GetComponent<BasePrincipalCode>());
+        NoHealth(apartment.GetComponent<AppartementPrincipalCode>());
+        Do("wait 0.02");
+        Assert.True(enemyBase == null && apartment == null);
         Find("Base1(Clone)").GetComponent<InfoBatiment>().TakeDamage(5000);
         Do("wait 0.02");
         Assert.Equal(0, Stats.NumberOfBase);
         Assert.Equal(0, Stats.LimitEngineer);
     }
+
+    static void NoHealth(object script) => script.GetType().GetField("PointDeVie", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(script, 0);
 
     [Fact]
     public void FivePowerPlantsUnlockTheLauncher()

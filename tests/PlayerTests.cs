@@ -32,9 +32,14 @@ public class PlayerTests : Play
         Do("wait 0.02");
         Assert.Equal(new Vector3(0, 5, 0), player.position);
 
+        // Keys held as the menu opens: the player stops and stops turning there.
+        Input.SetAxis("Vertical", 1);
+        Input.SetAxis("Mouse X", 30);
+        Engine.Frame();
         Do("key Escape");
+        (Vector3 at, Vector3 facing) stopped = (player.position, player.forward);
         Do("axis Vertical 1 axis Mouse X 30");
-        Assert.Equal(new Vector3(0, 5, 0), player.position);
+        Assert.Equal(stopped, (player.position, player.forward));
     }
 
     [Fact]
