@@ -4,8 +4,8 @@ using UnityEngine;
 public partial class BuilderManagerSysteme : NetworkBehaviour
 {
     /// <summary>
-    /// The command ids. The static constructor (.6) gives each its value and registers its handler
-    /// under it; the CallCmd methods write it in front of their arguments.
+    /// The command ids. The static constructor (CommandRegistration) gives each its value and
+    /// registers its handler under it; the CallCmd methods write it in front of their arguments.
     /// </summary>
     private static int kCmdCmdBase1, kCmdCmdBase2, kCmdCmdBase3, kCmdCmdBase4, kCmdCmdBase5;
     private static int kCmdCmdCentra1, kCmdCmdCentra2, kCmdCmdCentra3, kCmdCmdCentra4, kCmdCmdCentra5;
@@ -31,8 +31,9 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     private static int kCmdCmdSpawnEffect;
 
     /// <summary>
-    /// Server-side entry for CmdBase1, as for the Centra handlers in .4: the server check first,
-    /// then the two Vector3 values, position then rotation, in the order CmdBase1 declares them.
+    /// Server-side entry for CmdBase1, as for the Centra handlers in CommandHandlers: the server
+    /// check first, then the two Vector3 values, position then rotation, in the order CmdBase1
+    /// declares them.
     /// </summary>
     protected static void InvokeCmdCmdBase1(NetworkBehaviour obj, NetworkReader reader) {
         if (!NetworkServer.active) {
@@ -1092,9 +1093,10 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     }
 
     /// <summary>
-    /// The building placements that .5 does not hold, written as CallCmdMur3 is: a host runs the
-    /// command in place, a remote client writes the header, the id, its netId, then the position
-    /// and the rotation, which the handlers in .4 read back in that order.
+    /// The building placements that CommandHandlersAndCalls does not hold, written as CallCmdMur3
+    /// is: a host runs the command in place, a remote client writes the header, the id, its netId,
+    /// then the position and the rotation, which the handlers in CommandHandlers read back in that
+    /// order.
     /// </summary>
     public void CallCmdMur4(Vector3 pos, Vector3 rot)
     {
