@@ -1,6 +1,5 @@
 using UnityEngine;
 using UnityEngine.Networking;
-using System.Runtime.CompilerServices;
 
 public partial class BuilderManagerSysteme : NetworkBehaviour
 {
@@ -15,7 +14,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
         // request is logged and dropped, and nothing is spawned.
         if (!NetworkServer.active)
         {
-            Debug.LogError((object)"Command Cmdsoldat2 called on client.");
+            Debug.LogError("Command Cmdsoldat2 called on client.");
         }
         else
         {
@@ -27,7 +26,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkServer.active)
         {
-            Debug.LogError((object)"Command Cmdsoldat3 called on client.");
+            Debug.LogError("Command Cmdsoldat3 called on client.");
         }
         else
         {
@@ -39,7 +38,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkServer.active)
         {
-            Debug.LogError((object)"Command Cmdsoldat4 called on client.");
+            Debug.LogError("Command Cmdsoldat4 called on client.");
         }
         else
         {
@@ -51,7 +50,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkServer.active)
         {
-            Debug.LogError((object)"Command Cmdsoldat5 called on client.");
+            Debug.LogError("Command Cmdsoldat5 called on client.");
         }
         else
         {
@@ -67,7 +66,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkServer.active)
         {
-            Debug.LogError((object)"Command Cmdsoldatlo1 called on client.");
+            Debug.LogError("Command Cmdsoldatlo1 called on client.");
         }
         else
         {
@@ -79,7 +78,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkServer.active)
         {
-            Debug.LogError((object)"Command Cmdsoldatlo2 called on client.");
+            Debug.LogError("Command Cmdsoldatlo2 called on client.");
         }
         else
         {
@@ -91,7 +90,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkServer.active)
         {
-            Debug.LogError((object)"Command Cmdsoldatlo3 called on client.");
+            Debug.LogError("Command Cmdsoldatlo3 called on client.");
         }
         else
         {
@@ -103,7 +102,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkServer.active)
         {
-            Debug.LogError((object)"Command Cmdsoldatlo4 called on client.");
+            Debug.LogError("Command Cmdsoldatlo4 called on client.");
         }
         else
         {
@@ -115,7 +114,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkServer.active)
         {
-            Debug.LogError((object)"Command Cmdsoldatlo5 called on client.");
+            Debug.LogError("Command Cmdsoldatlo5 called on client.");
         }
         else
         {
@@ -131,7 +130,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkServer.active)
         {
-            Debug.LogError((object)"Command Cmdcar1 called on client.");
+            Debug.LogError("Command Cmdcar1 called on client.");
         }
         else
         {
@@ -143,7 +142,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkServer.active)
         {
-            Debug.LogError((object)"Command Cmdcar2 called on client.");
+            Debug.LogError("Command Cmdcar2 called on client.");
         }
         else
         {
@@ -155,7 +154,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkServer.active)
         {
-            Debug.LogError((object)"Command Cmdcar3 called on client.");
+            Debug.LogError("Command Cmdcar3 called on client.");
         }
         else
         {
@@ -167,7 +166,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkServer.active)
         {
-            Debug.LogError((object)"Command Cmdcar4 called on client.");
+            Debug.LogError("Command Cmdcar4 called on client.");
         }
         else
         {
@@ -179,7 +178,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkServer.active)
         {
-            Debug.LogError((object)"Command Cmdcar5 called on client.");
+            Debug.LogError("Command Cmdcar5 called on client.");
         }
         else
         {
@@ -195,7 +194,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkServer.active)
         {
-            Debug.LogError((object)"Command Cmdtank1 called on client.");
+            Debug.LogError("Command Cmdtank1 called on client.");
         }
         else
         {
@@ -207,7 +206,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkServer.active)
         {
-            Debug.LogError((object)"Command Cmdtank2 called on client.");
+            Debug.LogError("Command Cmdtank2 called on client.");
         }
         else
         {
@@ -219,7 +218,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkServer.active)
         {
-            Debug.LogError((object)"Command Cmdtank3 called on client.");
+            Debug.LogError("Command Cmdtank3 called on client.");
         }
         else
         {
@@ -231,7 +230,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkServer.active)
         {
-            Debug.LogError((object)"Command Cmdtank4 called on client.");
+            Debug.LogError("Command Cmdtank4 called on client.");
         }
         else
         {
@@ -243,7 +242,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkServer.active)
         {
-            Debug.LogError((object)"Command Cmdtank5 called on client.");
+            Debug.LogError("Command Cmdtank5 called on client.");
         }
         else
         {
@@ -259,7 +258,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkServer.active)
         {
-            Debug.LogError((object)"Command Cmdtanklo1 called on client.");
+            Debug.LogError("Command Cmdtanklo1 called on client.");
         }
         else
         {
@@ -271,7 +270,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkServer.active)
         {
-            Debug.LogError((object)"Command Cmdtanklo2 called on client.");
+            Debug.LogError("Command Cmdtanklo2 called on client.");
         }
         else
         {
@@ -283,7 +282,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkServer.active)
         {
-            Debug.LogError((object)"Command Cmdtanklo3 called on client.");
+            Debug.LogError("Command Cmdtanklo3 called on client.");
         }
         else
         {
@@ -295,7 +294,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkServer.active)
         {
-            Debug.LogError((object)"Command Cmdtanklo4 called on client.");
+            Debug.LogError("Command Cmdtanklo4 called on client.");
         }
         else
         {
@@ -307,7 +306,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkServer.active)
         {
-            Debug.LogError((object)"Command Cmdtanklo5 called on client.");
+            Debug.LogError("Command Cmdtanklo5 called on client.");
         }
         else
         {
@@ -323,7 +322,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkServer.active)
         {
-            Debug.LogError((object)"Command CmdMissil1 called on client.");
+            Debug.LogError("Command CmdMissil1 called on client.");
         }
         else
         {
@@ -335,7 +334,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkServer.active)
         {
-            Debug.LogError((object)"Command CmdMissil2 called on client.");
+            Debug.LogError("Command CmdMissil2 called on client.");
         }
         else
         {
@@ -347,7 +346,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkServer.active)
         {
-            Debug.LogError((object)"Command CmdMissil3 called on client.");
+            Debug.LogError("Command CmdMissil3 called on client.");
         }
         else
         {
@@ -359,7 +358,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkServer.active)
         {
-            Debug.LogError((object)"Command CmdMissil4 called on client.");
+            Debug.LogError("Command CmdMissil4 called on client.");
         }
         else
         {
@@ -371,7 +370,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkServer.active)
         {
-            Debug.LogError((object)"Command CmdMissil5 called on client.");
+            Debug.LogError("Command CmdMissil5 called on client.");
         }
         else
         {
@@ -387,7 +386,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkServer.active)
         {
-            Debug.LogError((object)"Command CmdSpawnEffect called on client.");
+            Debug.LogError("Command CmdSpawnEffect called on client.");
         }
         else
         {
@@ -406,7 +405,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
         // this only logs, and no building is placed.
         if (!NetworkClient.active)
         {
-            Debug.LogError((object)"Command function CmdBase1 called on server.");
+            Debug.LogError("Command function CmdBase1 called on server.");
         }
         else if (isServer)
         {
@@ -453,7 +452,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkClient.active)
         {
-            Debug.LogError((object)"Command function CmdBase2 called on server.");
+            Debug.LogError("Command function CmdBase2 called on server.");
         }
         else if (isServer)
         {
@@ -480,7 +479,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkClient.active)
         {
-            Debug.LogError((object)"Command function CmdBase3 called on server.");
+            Debug.LogError("Command function CmdBase3 called on server.");
         }
         else if (isServer)
         {
@@ -503,7 +502,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkClient.active)
         {
-            Debug.LogError((object)"Command function CmdBase4 called on server.");
+            Debug.LogError("Command function CmdBase4 called on server.");
         }
         else if (isServer)
         {
@@ -526,7 +525,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkClient.active)
         {
-            Debug.LogError((object)"Command function CmdBase5 called on server.");
+            Debug.LogError("Command function CmdBase5 called on server.");
         }
         else if (isServer)
         {
@@ -553,7 +552,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkClient.active)
         {
-            Debug.LogError((object)"Command function CmdCentra1 called on server.");
+            Debug.LogError("Command function CmdCentra1 called on server.");
         }
         else if (isServer)
         {
@@ -578,7 +577,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkClient.active)
         {
-            Debug.LogError((object)"Command function CmdCentra2 called on server.");
+            Debug.LogError("Command function CmdCentra2 called on server.");
         }
         else if (isServer)
         {
@@ -601,7 +600,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkClient.active)
         {
-            Debug.LogError((object)"Command function CmdCentra3 called on server.");
+            Debug.LogError("Command function CmdCentra3 called on server.");
         }
         else if (isServer)
         {
@@ -624,7 +623,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkClient.active)
         {
-            Debug.LogError((object)"Command function CmdCentra4 called on server.");
+            Debug.LogError("Command function CmdCentra4 called on server.");
         }
         else if (isServer)
         {
@@ -647,7 +646,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkClient.active)
         {
-            Debug.LogError((object)"Command function CmdCentra5 called on server.");
+            Debug.LogError("Command function CmdCentra5 called on server.");
         }
         else if (isServer)
         {
@@ -674,7 +673,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkClient.active)
         {
-            Debug.LogError((object)"Command function CmdSilo1 called on server.");
+            Debug.LogError("Command function CmdSilo1 called on server.");
         }
         else if (isServer)
         {
@@ -699,7 +698,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkClient.active)
         {
-            Debug.LogError((object)"Command function CmdSilo2 called on server.");
+            Debug.LogError("Command function CmdSilo2 called on server.");
         }
         else if (isServer)
         {
@@ -722,7 +721,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkClient.active)
         {
-            Debug.LogError((object)"Command function CmdSilo3 called on server.");
+            Debug.LogError("Command function CmdSilo3 called on server.");
         }
         else if (isServer)
         {
@@ -745,7 +744,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkClient.active)
         {
-            Debug.LogError((object)"Command function CmdSilo4 called on server.");
+            Debug.LogError("Command function CmdSilo4 called on server.");
         }
         else if (isServer)
         {
@@ -768,7 +767,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkClient.active)
         {
-            Debug.LogError((object)"Command function CmdSilo5 called on server.");
+            Debug.LogError("Command function CmdSilo5 called on server.");
         }
         else if (isServer)
         {
@@ -795,7 +794,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkClient.active)
         {
-            Debug.LogError((object)"Command function CmdHopital1 called on server.");
+            Debug.LogError("Command function CmdHopital1 called on server.");
         }
         else if (isServer)
         {
@@ -818,7 +817,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkClient.active)
         {
-            Debug.LogError((object)"Command function CmdHopital2 called on server.");
+            Debug.LogError("Command function CmdHopital2 called on server.");
         }
         else if (isServer)
         {
@@ -841,7 +840,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkClient.active)
         {
-            Debug.LogError((object)"Command function CmdHopital3 called on server.");
+            Debug.LogError("Command function CmdHopital3 called on server.");
         }
         else if (isServer)
         {
@@ -864,7 +863,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkClient.active)
         {
-            Debug.LogError((object)"Command function CmdHopital4 called on server.");
+            Debug.LogError("Command function CmdHopital4 called on server.");
         }
         else if (isServer)
         {
@@ -887,7 +886,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkClient.active)
         {
-            Debug.LogError((object)"Command function CmdHopital5 called on server.");
+            Debug.LogError("Command function CmdHopital5 called on server.");
         }
         else if (isServer)
         {
@@ -914,7 +913,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkClient.active)
         {
-            Debug.LogError((object)"Command function CmdMur1 called on server.");
+            Debug.LogError("Command function CmdMur1 called on server.");
         }
         else if (isServer)
         {
@@ -937,7 +936,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkClient.active)
         {
-            Debug.LogError((object)"Command function CmdMur2 called on server.");
+            Debug.LogError("Command function CmdMur2 called on server.");
         }
         else if (isServer)
         {
@@ -960,7 +959,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkClient.active)
         {
-            Debug.LogError((object)"Command function CmdMur3 called on server.");
+            Debug.LogError("Command function CmdMur3 called on server.");
         }
         else if (isServer)
         {

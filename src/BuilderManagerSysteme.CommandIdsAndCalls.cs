@@ -84,7 +84,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkClient.active)
         {
-            Debug.LogError((object)"Command function Cmdinge1 called on server.");
+            Debug.LogError("Command function Cmdinge1 called on server.");
         }
         else if (isServer)
         {
@@ -106,7 +106,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkClient.active)
         {
-            Debug.LogError((object)"Command function Cmdinge2 called on server.");
+            Debug.LogError("Command function Cmdinge2 called on server.");
         }
         else if (isServer)
         {
@@ -128,7 +128,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkClient.active)
         {
-            Debug.LogError((object)"Command function Cmdinge3 called on server.");
+            Debug.LogError("Command function Cmdinge3 called on server.");
         }
         else if (isServer)
         {
@@ -150,7 +150,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkClient.active)
         {
-            Debug.LogError((object)"Command function Cmdinge4 called on server.");
+            Debug.LogError("Command function Cmdinge4 called on server.");
         }
         else if (isServer)
         {
@@ -172,7 +172,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkClient.active)
         {
-            Debug.LogError((object)"Command function Cmdinge5 called on server.");
+            Debug.LogError("Command function Cmdinge5 called on server.");
         }
         else if (isServer)
         {
@@ -194,7 +194,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkClient.active)
         {
-            Debug.LogError((object)"Command function Cmdmed1 called on server.");
+            Debug.LogError("Command function Cmdmed1 called on server.");
         }
         else if (isServer)
         {
@@ -216,7 +216,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkClient.active)
         {
-            Debug.LogError((object)"Command function Cmdmed2 called on server.");
+            Debug.LogError("Command function Cmdmed2 called on server.");
         }
         else if (isServer)
         {
@@ -238,7 +238,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkClient.active)
         {
-            Debug.LogError((object)"Command function Cmdmed3 called on server.");
+            Debug.LogError("Command function Cmdmed3 called on server.");
         }
         else if (isServer)
         {
@@ -260,7 +260,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkClient.active)
         {
-            Debug.LogError((object)"Command function Cmdmed4 called on server.");
+            Debug.LogError("Command function Cmdmed4 called on server.");
         }
         else if (isServer)
         {
@@ -282,7 +282,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkClient.active)
         {
-            Debug.LogError((object)"Command function Cmdmed5 called on server.");
+            Debug.LogError("Command function Cmdmed5 called on server.");
         }
         else if (isServer)
         {
@@ -304,7 +304,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkClient.active)
         {
-            Debug.LogError((object)"Command function Cmdsnip1 called on server.");
+            Debug.LogError("Command function Cmdsnip1 called on server.");
         }
         else if (isServer)
         {
@@ -326,7 +326,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkClient.active)
         {
-            Debug.LogError((object)"Command function Cmdsnip2 called on server.");
+            Debug.LogError("Command function Cmdsnip2 called on server.");
         }
         else if (isServer)
         {
@@ -348,7 +348,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkClient.active)
         {
-            Debug.LogError((object)"Command function Cmdsnip3 called on server.");
+            Debug.LogError("Command function Cmdsnip3 called on server.");
         }
         else if (isServer)
         {
@@ -370,7 +370,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkClient.active)
         {
-            Debug.LogError((object)"Command function Cmdsnip4 called on server.");
+            Debug.LogError("Command function Cmdsnip4 called on server.");
         }
         else if (isServer)
         {
@@ -392,7 +392,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkClient.active)
         {
-            Debug.LogError((object)"Command function Cmdsnip5 called on server.");
+            Debug.LogError("Command function Cmdsnip5 called on server.");
         }
         else if (isServer)
         {
@@ -414,7 +414,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkClient.active)
         {
-            Debug.LogError((object)"Command function Cmdsoldat1 called on server.");
+            Debug.LogError("Command function Cmdsoldat1 called on server.");
         }
         else if (isServer)
         {
@@ -436,7 +436,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkClient.active)
         {
-            Debug.LogError((object)"Command function Cmdsoldat2 called on server.");
+            Debug.LogError("Command function Cmdsoldat2 called on server.");
         }
         else if (isServer)
         {
@@ -458,7 +458,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkClient.active)
         {
-            Debug.LogError((object)"Command function Cmdsoldat3 called on server.");
+            Debug.LogError("Command function Cmdsoldat3 called on server.");
         }
         else if (isServer)
         {
@@ -480,7 +480,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkClient.active)
         {
-            Debug.LogError((object)"Command function Cmdsoldat4 called on server.");
+            Debug.LogError("Command function Cmdsoldat4 called on server.");
         }
         else if (isServer)
         {
@@ -502,7 +502,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkClient.active)
         {
-            Debug.LogError((object)"Command function Cmdsoldat5 called on server.");
+            Debug.LogError("Command function Cmdsoldat5 called on server.");
         }
         else if (isServer)
         {
@@ -524,7 +524,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkClient.active)
         {
-            Debug.LogError((object)"Command function Cmdsoldatlo1 called on server.");
+            Debug.LogError("Command function Cmdsoldatlo1 called on server.");
         }
         else if (isServer)
         {
@@ -546,7 +546,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkClient.active)
         {
-            Debug.LogError((object)"Command function Cmdsoldatlo2 called on server.");
+            Debug.LogError("Command function Cmdsoldatlo2 called on server.");
         }
         else if (isServer)
         {
@@ -568,7 +568,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkClient.active)
         {
-            Debug.LogError((object)"Command function Cmdsoldatlo3 called on server.");
+            Debug.LogError("Command function Cmdsoldatlo3 called on server.");
         }
         else if (isServer)
         {
@@ -590,7 +590,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkClient.active)
         {
-            Debug.LogError((object)"Command function Cmdsoldatlo4 called on server.");
+            Debug.LogError("Command function Cmdsoldatlo4 called on server.");
         }
         else if (isServer)
         {
@@ -612,7 +612,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkClient.active)
         {
-            Debug.LogError((object)"Command function Cmdsoldatlo5 called on server.");
+            Debug.LogError("Command function Cmdsoldatlo5 called on server.");
         }
         else if (isServer)
         {
@@ -634,7 +634,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkClient.active)
         {
-            Debug.LogError((object)"Command function Cmdcar1 called on server.");
+            Debug.LogError("Command function Cmdcar1 called on server.");
         }
         else if (isServer)
         {
@@ -656,7 +656,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkClient.active)
         {
-            Debug.LogError((object)"Command function Cmdcar2 called on server.");
+            Debug.LogError("Command function Cmdcar2 called on server.");
         }
         else if (isServer)
         {
@@ -678,7 +678,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkClient.active)
         {
-            Debug.LogError((object)"Command function Cmdcar3 called on server.");
+            Debug.LogError("Command function Cmdcar3 called on server.");
         }
         else if (isServer)
         {
@@ -700,7 +700,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkClient.active)
         {
-            Debug.LogError((object)"Command function Cmdcar4 called on server.");
+            Debug.LogError("Command function Cmdcar4 called on server.");
         }
         else if (isServer)
         {
@@ -722,7 +722,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkClient.active)
         {
-            Debug.LogError((object)"Command function Cmdcar5 called on server.");
+            Debug.LogError("Command function Cmdcar5 called on server.");
         }
         else if (isServer)
         {
@@ -744,7 +744,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkClient.active)
         {
-            Debug.LogError((object)"Command function Cmdtank1 called on server.");
+            Debug.LogError("Command function Cmdtank1 called on server.");
         }
         else if (isServer)
         {
@@ -766,7 +766,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkClient.active)
         {
-            Debug.LogError((object)"Command function Cmdtank2 called on server.");
+            Debug.LogError("Command function Cmdtank2 called on server.");
         }
         else if (isServer)
         {
@@ -788,7 +788,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkClient.active)
         {
-            Debug.LogError((object)"Command function Cmdtank3 called on server.");
+            Debug.LogError("Command function Cmdtank3 called on server.");
         }
         else if (isServer)
         {
@@ -810,7 +810,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkClient.active)
         {
-            Debug.LogError((object)"Command function Cmdtank4 called on server.");
+            Debug.LogError("Command function Cmdtank4 called on server.");
         }
         else if (isServer)
         {
@@ -832,7 +832,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkClient.active)
         {
-            Debug.LogError((object)"Command function Cmdtank5 called on server.");
+            Debug.LogError("Command function Cmdtank5 called on server.");
         }
         else if (isServer)
         {
@@ -854,7 +854,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkClient.active)
         {
-            Debug.LogError((object)"Command function Cmdtanklo1 called on server.");
+            Debug.LogError("Command function Cmdtanklo1 called on server.");
         }
         else if (isServer)
         {
@@ -876,7 +876,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkClient.active)
         {
-            Debug.LogError((object)"Command function Cmdtanklo2 called on server.");
+            Debug.LogError("Command function Cmdtanklo2 called on server.");
         }
         else if (isServer)
         {
@@ -898,7 +898,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkClient.active)
         {
-            Debug.LogError((object)"Command function Cmdtanklo3 called on server.");
+            Debug.LogError("Command function Cmdtanklo3 called on server.");
         }
         else if (isServer)
         {
@@ -920,7 +920,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkClient.active)
         {
-            Debug.LogError((object)"Command function Cmdtanklo4 called on server.");
+            Debug.LogError("Command function Cmdtanklo4 called on server.");
         }
         else if (isServer)
         {
@@ -942,7 +942,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkClient.active)
         {
-            Debug.LogError((object)"Command function Cmdtanklo5 called on server.");
+            Debug.LogError("Command function Cmdtanklo5 called on server.");
         }
         else if (isServer)
         {
@@ -964,7 +964,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkClient.active)
         {
-            Debug.LogError((object)"Command function CmdMissil1 called on server.");
+            Debug.LogError("Command function CmdMissil1 called on server.");
         }
         else if (isServer)
         {
@@ -986,7 +986,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkClient.active)
         {
-            Debug.LogError((object)"Command function CmdMissil2 called on server.");
+            Debug.LogError("Command function CmdMissil2 called on server.");
         }
         else if (isServer)
         {
@@ -1008,7 +1008,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkClient.active)
         {
-            Debug.LogError((object)"Command function CmdMissil3 called on server.");
+            Debug.LogError("Command function CmdMissil3 called on server.");
         }
         else if (isServer)
         {
@@ -1030,7 +1030,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkClient.active)
         {
-            Debug.LogError((object)"Command function CmdMissil4 called on server.");
+            Debug.LogError("Command function CmdMissil4 called on server.");
         }
         else if (isServer)
         {
@@ -1052,7 +1052,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkClient.active)
         {
-            Debug.LogError((object)"Command function CmdMissil5 called on server.");
+            Debug.LogError("Command function CmdMissil5 called on server.");
         }
         else if (isServer)
         {
@@ -1074,7 +1074,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkClient.active)
         {
-            Debug.LogError((object)"Command function CmdSpawnEffect called on server.");
+            Debug.LogError("Command function CmdSpawnEffect called on server.");
         }
         else if (isServer)
         {
@@ -1102,7 +1102,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkClient.active)
         {
-            Debug.LogError((object)"Command function CmdMur4 called on server.");
+            Debug.LogError("Command function CmdMur4 called on server.");
         }
         else if (isServer)
         {
@@ -1125,7 +1125,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkClient.active)
         {
-            Debug.LogError((object)"Command function CmdMur5 called on server.");
+            Debug.LogError("Command function CmdMur5 called on server.");
         }
         else if (isServer)
         {
@@ -1148,7 +1148,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkClient.active)
         {
-            Debug.LogError((object)"Command function CmdTourelle1 called on server.");
+            Debug.LogError("Command function CmdTourelle1 called on server.");
         }
         else if (isServer)
         {
@@ -1171,7 +1171,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkClient.active)
         {
-            Debug.LogError((object)"Command function CmdTourelle2 called on server.");
+            Debug.LogError("Command function CmdTourelle2 called on server.");
         }
         else if (isServer)
         {
@@ -1194,7 +1194,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkClient.active)
         {
-            Debug.LogError((object)"Command function CmdTourelle3 called on server.");
+            Debug.LogError("Command function CmdTourelle3 called on server.");
         }
         else if (isServer)
         {
@@ -1217,7 +1217,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkClient.active)
         {
-            Debug.LogError((object)"Command function CmdTourelle4 called on server.");
+            Debug.LogError("Command function CmdTourelle4 called on server.");
         }
         else if (isServer)
         {
@@ -1240,7 +1240,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkClient.active)
         {
-            Debug.LogError((object)"Command function CmdTourelle5 called on server.");
+            Debug.LogError("Command function CmdTourelle5 called on server.");
         }
         else if (isServer)
         {
@@ -1263,7 +1263,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkClient.active)
         {
-            Debug.LogError((object)"Command function CmdBunker1 called on server.");
+            Debug.LogError("Command function CmdBunker1 called on server.");
         }
         else if (isServer)
         {
@@ -1286,7 +1286,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkClient.active)
         {
-            Debug.LogError((object)"Command function CmdBunker2 called on server.");
+            Debug.LogError("Command function CmdBunker2 called on server.");
         }
         else if (isServer)
         {
@@ -1309,7 +1309,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkClient.active)
         {
-            Debug.LogError((object)"Command function CmdBunker3 called on server.");
+            Debug.LogError("Command function CmdBunker3 called on server.");
         }
         else if (isServer)
         {
@@ -1332,7 +1332,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkClient.active)
         {
-            Debug.LogError((object)"Command function CmdBunker4 called on server.");
+            Debug.LogError("Command function CmdBunker4 called on server.");
         }
         else if (isServer)
         {
@@ -1355,7 +1355,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkClient.active)
         {
-            Debug.LogError((object)"Command function CmdBunker5 called on server.");
+            Debug.LogError("Command function CmdBunker5 called on server.");
         }
         else if (isServer)
         {
@@ -1378,7 +1378,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkClient.active)
         {
-            Debug.LogError((object)"Command function CmdLanceur1 called on server.");
+            Debug.LogError("Command function CmdLanceur1 called on server.");
         }
         else if (isServer)
         {
@@ -1401,7 +1401,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkClient.active)
         {
-            Debug.LogError((object)"Command function CmdLanceur2 called on server.");
+            Debug.LogError("Command function CmdLanceur2 called on server.");
         }
         else if (isServer)
         {
@@ -1424,7 +1424,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkClient.active)
         {
-            Debug.LogError((object)"Command function CmdLanceur3 called on server.");
+            Debug.LogError("Command function CmdLanceur3 called on server.");
         }
         else if (isServer)
         {
@@ -1447,7 +1447,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkClient.active)
         {
-            Debug.LogError((object)"Command function CmdLanceur4 called on server.");
+            Debug.LogError("Command function CmdLanceur4 called on server.");
         }
         else if (isServer)
         {
@@ -1470,7 +1470,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkClient.active)
         {
-            Debug.LogError((object)"Command function CmdLanceur5 called on server.");
+            Debug.LogError("Command function CmdLanceur5 called on server.");
         }
         else if (isServer)
         {
@@ -1493,7 +1493,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkClient.active)
         {
-            Debug.LogError((object)"Command function CmdCaserne1 called on server.");
+            Debug.LogError("Command function CmdCaserne1 called on server.");
         }
         else if (isServer)
         {
@@ -1516,7 +1516,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkClient.active)
         {
-            Debug.LogError((object)"Command function CmdCaserne2 called on server.");
+            Debug.LogError("Command function CmdCaserne2 called on server.");
         }
         else if (isServer)
         {
@@ -1539,7 +1539,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkClient.active)
         {
-            Debug.LogError((object)"Command function CmdCaserne3 called on server.");
+            Debug.LogError("Command function CmdCaserne3 called on server.");
         }
         else if (isServer)
         {
@@ -1562,7 +1562,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkClient.active)
         {
-            Debug.LogError((object)"Command function CmdCaserne4 called on server.");
+            Debug.LogError("Command function CmdCaserne4 called on server.");
         }
         else if (isServer)
         {
@@ -1585,7 +1585,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkClient.active)
         {
-            Debug.LogError((object)"Command function CmdCaserne5 called on server.");
+            Debug.LogError("Command function CmdCaserne5 called on server.");
         }
         else if (isServer)
         {
@@ -1608,7 +1608,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkClient.active)
         {
-            Debug.LogError((object)"Command function CmdFabrique1 called on server.");
+            Debug.LogError("Command function CmdFabrique1 called on server.");
         }
         else if (isServer)
         {
@@ -1631,7 +1631,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkClient.active)
         {
-            Debug.LogError((object)"Command function CmdFabrique2 called on server.");
+            Debug.LogError("Command function CmdFabrique2 called on server.");
         }
         else if (isServer)
         {
@@ -1654,7 +1654,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkClient.active)
         {
-            Debug.LogError((object)"Command function CmdFabrique3 called on server.");
+            Debug.LogError("Command function CmdFabrique3 called on server.");
         }
         else if (isServer)
         {
@@ -1677,7 +1677,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkClient.active)
         {
-            Debug.LogError((object)"Command function CmdFabrique4 called on server.");
+            Debug.LogError("Command function CmdFabrique4 called on server.");
         }
         else if (isServer)
         {
@@ -1700,7 +1700,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkClient.active)
         {
-            Debug.LogError((object)"Command function CmdFabrique5 called on server.");
+            Debug.LogError("Command function CmdFabrique5 called on server.");
         }
         else if (isServer)
         {
@@ -1723,7 +1723,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkClient.active)
         {
-            Debug.LogError((object)"Command function CmdAppartement1 called on server.");
+            Debug.LogError("Command function CmdAppartement1 called on server.");
         }
         else if (isServer)
         {
@@ -1746,7 +1746,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkClient.active)
         {
-            Debug.LogError((object)"Command function CmdAppartement2 called on server.");
+            Debug.LogError("Command function CmdAppartement2 called on server.");
         }
         else if (isServer)
         {
@@ -1769,7 +1769,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkClient.active)
         {
-            Debug.LogError((object)"Command function CmdAppartement3 called on server.");
+            Debug.LogError("Command function CmdAppartement3 called on server.");
         }
         else if (isServer)
         {
@@ -1792,7 +1792,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkClient.active)
         {
-            Debug.LogError((object)"Command function CmdAppartement4 called on server.");
+            Debug.LogError("Command function CmdAppartement4 called on server.");
         }
         else if (isServer)
         {
@@ -1815,7 +1815,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkClient.active)
         {
-            Debug.LogError((object)"Command function CmdAppartement5 called on server.");
+            Debug.LogError("Command function CmdAppartement5 called on server.");
         }
         else if (isServer)
         {
@@ -1838,7 +1838,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkClient.active)
         {
-            Debug.LogError((object)"Command function CmdEntrepot1 called on server.");
+            Debug.LogError("Command function CmdEntrepot1 called on server.");
         }
         else if (isServer)
         {
@@ -1861,7 +1861,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkClient.active)
         {
-            Debug.LogError((object)"Command function CmdEntrepot2 called on server.");
+            Debug.LogError("Command function CmdEntrepot2 called on server.");
         }
         else if (isServer)
         {
@@ -1884,7 +1884,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkClient.active)
         {
-            Debug.LogError((object)"Command function CmdEntrepot3 called on server.");
+            Debug.LogError("Command function CmdEntrepot3 called on server.");
         }
         else if (isServer)
         {
@@ -1907,7 +1907,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkClient.active)
         {
-            Debug.LogError((object)"Command function CmdEntrepot4 called on server.");
+            Debug.LogError("Command function CmdEntrepot4 called on server.");
         }
         else if (isServer)
         {
@@ -1930,7 +1930,7 @@ public partial class BuilderManagerSysteme : NetworkBehaviour
     {
         if (!NetworkClient.active)
         {
-            Debug.LogError((object)"Command function CmdEntrepot5 called on server.");
+            Debug.LogError("Command function CmdEntrepot5 called on server.");
         }
         else if (isServer)
         {
