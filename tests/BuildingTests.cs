@@ -1,4 +1,4 @@
-// J19 building counts, the shop's research and hospital rules, and the barracks and factory menus.
+// Building counts, the shop's research and hospital rules, and the barracks and factory menus.
 using System;
 using System.Reflection;
 using UnityEngine;

@@ -1,4 +1,4 @@
-// J26 selling, J28 wall, J29 car, J31 and J32 shooting, J33 death, J34 nuclear strike.
+// Selling, the wall, the car, shooting, death and the nuclear strike.
 using System.Linq;
 using UnityEngine;
 using Xunit;

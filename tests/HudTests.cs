@@ -1,5 +1,5 @@
-// J03 connection markers, J04 host, J05 clock, J06 menus and HUD, J07 options, J08 slider text,
-// J09 tooltip, J15 economy.
+// Connection markers, the host, the clock, menus and HUD, options, slider text, the tooltip and
+// the economy.
 using System.IO;
 using System.Linq;
 using UnityEngine;

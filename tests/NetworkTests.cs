@@ -1,4 +1,4 @@
-// J25: spawn and placement requests, from CallCmd through the written message to the registered handler.
+// Spawn and placement requests, from CallCmd through the written message to the registered handler.
 using System.Linq;
 using UnityEngine;
 using UnityEngine.Networking;

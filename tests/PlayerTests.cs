@@ -1,4 +1,4 @@
-// J10 walking, J11 taunts, J14 timed removal, J27 selection and orders, J30 health bars.
+// Walking, taunts, timed removal, selection and orders, health bars.
 using System;
 using System.Linq;
 using UnityEngine;

@@ -1,4 +1,4 @@
-// J01 start and J02 joining, through the example's scene.
+// The start and joining, through the example's scene.
 using System.Linq;
 using UnityEngine;
 using Xunit;

@@ -1,4 +1,4 @@
-// J16 building shop, J17 first base, J18 placing, J20 building menus, J21 to J24 the menus' purchases.
+// The building shop, the first base, placing, the building menus and their purchases.
 using UnityEngine;
 using UnityEngine.UI;
 using Xunit;

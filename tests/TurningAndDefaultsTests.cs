@@ -1,10 +1,10 @@
-// J12, J13: turning by DegParSec a second (J13 and J06 in the lobby); J07: no saved FOV gives 65;
-// J15: the counters start at 0/0.
+// Turning by DegParSec a second (the sun, and the lobby's camera until host); no saved FOV gives
+// 65; the counters start at 0/0.
 using System;
 using UnityEngine;
 using Xunit;
 
-public class SlipTests : Play
+public class TurningAndDefaultsTests : Play
 {
     static float Degrees(Vector3 a, Vector3 b) => (float)(Math.Acos(Math.Clamp(a.x * b.x + a.y * b.y + a.z * b.z, -1, 1)) * 180 / Math.PI);
 
